@@ -332,8 +332,8 @@ namespace CameraViewer.UI
                         var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
                         // Add an Application Setting.
-                        config.AppSettings.Settings.Remove("ClusterID");
-                        config.AppSettings.Settings.Add("ClusterID", _clusterId);
+                        config.AppSettings.Settings.Remove("ClusterId");
+                        config.AppSettings.Settings.Add("ClusterId", _clusterId);
 
                         // Save the configuration file.
                         config.Save(ConfigurationSaveMode.Modified);

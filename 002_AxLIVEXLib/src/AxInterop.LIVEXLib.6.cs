@@ -3,9 +3,6 @@ namespace AxLIVEXLib {
     using System.Windows.Forms;
     
     
-    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
-    [System.ComponentModel.DefaultEvent("OnChangeCamErr")]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{8d58d690-6b71-4ee8-85ad-006db0287bf1}")]
     public partial class AxLiveX : System.Windows.Forms.AxHost {
 
         /// <summary>
@@ -16,8 +13,8 @@ namespace AxLIVEXLib {
         /// back to the caller.
         /// </summary>
         internal void RaiseOnIOMonitorActiveChange(object sender, _DLiveXEvents_IOMonitorActiveChangeEvent e) {
-            if ((this.IOMonitorActiveChange != null)) {
-                this.IOMonitorActiveChange(sender, e);
+            if ((this.IOMonitorActiveChangeEvent != null)) {
+                this.IOMonitorActiveChangeEvent(sender, e);
             }
         }
         
@@ -26,26 +23,26 @@ namespace AxLIVEXLib {
         /// assume it is the AxLiveX instance.
         /// </summary>
         internal void RaiseOnScheduleActiveChange(object sender, _DLiveXEvents_ScheduleActiveChangeEvent e) {
-            if ((this.ScheduleActiveChange != null)) {
-                this.ScheduleActiveChange(sender, e);
+            if ((this.ScheduleActiveChangeEvent != null)) {
+                this.ScheduleActiveChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnCamMotionStatus(object sender, _DLiveXEvents_CamMotionStatusEvent e) {
-            if ((this.CamMotionStatus != null)) {
-                this.CamMotionStatus(sender, e);
+            if ((this.CamMotionStatusEvent != null)) {
+                this.CamMotionStatusEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82OutPinStatusUpdate(object sender, _DLiveXEvents_v82OutPinStatusUpdateEvent e) {
-            if ((this.v82OutPinStatusUpdate != null)) {
-                this.v82OutPinStatusUpdate(sender, e);
+            if ((this.v82OutPinStatusUpdateEvent != null)) {
+                this.v82OutPinStatusUpdateEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82InPinStatusUpdate(object sender, _DLiveXEvents_v82InPinStatusUpdateEvent e) {
-            if ((this.v82InPinStatusUpdate != null)) {
-                this.v82InPinStatusUpdate(sender, e);
+            if ((this.v82InPinStatusUpdateEvent != null)) {
+                this.v82InPinStatusUpdateEvent(sender, e);
             }
         }
         
@@ -54,56 +51,56 @@ namespace AxLIVEXLib {
         /// in-pin status event above starts with a lower-case v. The two are separate members.
         /// </summary>
         internal void RaiseOnV82InPinDisableUpdate(object sender, _DLiveXEvents_V82InPinDisableUpdateEvent e) {
-            if ((this.V82InPinDisableUpdate != null)) {
-                this.V82InPinDisableUpdate(sender, e);
+            if ((this.V82InPinDisableUpdateEvent != null)) {
+                this.V82InPinDisableUpdateEvent(sender, e);
             }
         }
         
         internal void RaiseOnV82OutPinDisableUpdate(object sender, _DLiveXEvents_V82OutPinDisableUpdateEvent e) {
-            if ((this.V82OutPinDisableUpdate != null)) {
-                this.V82OutPinDisableUpdate(sender, e);
+            if ((this.V82OutPinDisableUpdateEvent != null)) {
+                this.V82OutPinDisableUpdateEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82CamMonitor(object sender, _DLiveXEvents_v82CamMonitorEvent e) {
-            if ((this.v82CamMonitor != null)) {
-                this.v82CamMonitor(sender, e);
+            if ((this.v82CamMonitorEvent != null)) {
+                this.v82CamMonitorEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82GUIWindowSizeUpdate(object sender, _DLiveXEvents_v82GUIWindowSizeUpdateEvent e) {
-            if ((this.v82GUIWindowSizeUpdate != null)) {
-                this.v82GUIWindowSizeUpdate(sender, e);
+            if ((this.v82GUIWindowSizeUpdateEvent != null)) {
+                this.v82GUIWindowSizeUpdateEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82ExtraEvent(object sender, _DLiveXEvents_v82ExtraEventEvent e) {
-            if ((this.v82ExtraEvent != null)) {
-                this.v82ExtraEvent(sender, e);
+            if ((this.v82ExtraEventEvent != null)) {
+                this.v82ExtraEventEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82ImgDefogStatus(object sender, _DLiveXEvents_v82ImgDefogStatusEvent e) {
-            if ((this.v82ImgDefogStatus != null)) {
-                this.v82ImgDefogStatus(sender, e);
+            if ((this.v82ImgDefogStatusEvent != null)) {
+                this.v82ImgDefogStatusEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82ImgStabilizerStatus(object sender, _DLiveXEvents_v82ImgStabilizerStatusEvent e) {
-            if ((this.v82ImgStabilizerStatus != null)) {
-                this.v82ImgStabilizerStatus(sender, e);
+            if ((this.v82ImgStabilizerStatusEvent != null)) {
+                this.v82ImgStabilizerStatusEvent(sender, e);
             }
         }
         
         internal void RaiseOnChangeVideoCodecStatus(object sender, _DLiveXEvents_ChangeVideoCodecStatusEvent e) {
-            if ((this.ChangeVideoCodecStatus != null)) {
-                this.ChangeVideoCodecStatus(sender, e);
+            if ((this.ChangeVideoCodecStatusEvent != null)) {
+                this.ChangeVideoCodecStatusEvent(sender, e);
             }
         }
         
         internal void RaiseOnChangeVideoResolutionStatus(object sender, _DLiveXEvents_ChangeVideoResolutionStatusEvent e) {
-            if ((this.ChangeVideoResolutionStatus != null)) {
-                this.ChangeVideoResolutionStatus(sender, e);
+            if ((this.ChangeVideoResolutionStatusEvent != null)) {
+                this.ChangeVideoResolutionStatusEvent(sender, e);
             }
         }
         
@@ -111,14 +108,14 @@ namespace AxLIVEXLib {
         /// e.tm reaches handlers exactly as it was built, with no time-zone conversion in between.
         /// </summary>
         internal void RaiseOnGPSData(object sender, _DLiveXEvents_GPSDataEvent e) {
-            if ((this.GPSData != null)) {
-                this.GPSData(sender, e);
+            if ((this.GPSDataEvent != null)) {
+                this.GPSDataEvent(sender, e);
             }
         }
         
         internal void RaiseOnGPSConvertData(object sender, _DLiveXEvents_GPSConvertDataEvent e) {
-            if ((this.GPSConvertData != null)) {
-                this.GPSConvertData(sender, e);
+            if ((this.GPSConvertDataEvent != null)) {
+                this.GPSConvertDataEvent(sender, e);
             }
         }
         
@@ -127,86 +124,86 @@ namespace AxLIVEXLib {
         /// or releases them, every later handler is affected.
         /// </summary>
         internal void RaiseOnWeigandData(object sender, _DLiveXEvents_WeigandDataEvent e) {
-            if ((this.WeigandData != null)) {
-                this.WeigandData(sender, e);
+            if ((this.WeigandDataEvent != null)) {
+                this.WeigandDataEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82CurrentImageSize(object sender, _DLiveXEvents_v82CurrentImageSizeEvent e) {
-            if ((this.v82CurrentImageSize != null)) {
-                this.v82CurrentImageSize(sender, e);
+            if ((this.v82CurrentImageSizeEvent != null)) {
+                this.v82CurrentImageSizeEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82SVRCfgChanged(object sender, _DLiveXEvents_v82SVRCfgChangedEvent e) {
-            if ((this.v82SVRCfgChanged != null)) {
-                this.v82SVRCfgChanged(sender, e);
+            if ((this.v82SVRCfgChangedEvent != null)) {
+                this.v82SVRCfgChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOpenGoogleMap(object sender, _DLiveXEvents_OpenGoogleMapEvent e) {
-            if ((this.OpenGoogleMap != null)) {
-                this.OpenGoogleMap(sender, e);
+            if ((this.OpenGoogleMapEvent != null)) {
+                this.OpenGoogleMapEvent(sender, e);
             }
         }
         
         internal void RaiseOnGPSData2(object sender, _DLiveXEvents_GPSData2Event e) {
-            if ((this.GPSData2 != null)) {
-                this.GPSData2(sender, e);
+            if ((this.GPSData2Event != null)) {
+                this.GPSData2Event(sender, e);
             }
         }
         
         internal void RaiseOnv82Intruder(object sender, _DLiveXEvents_v82IntruderEvent e) {
-            if ((this.v82Intruder != null)) {
-                this.v82Intruder(sender, e);
+            if ((this.v82IntruderEvent != null)) {
+                this.v82IntruderEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82ObjectLost(object sender, _DLiveXEvents_v82ObjectLostEvent e) {
-            if ((this.v82ObjectLost != null)) {
-                this.v82ObjectLost(sender, e);
+            if ((this.v82ObjectLostEvent != null)) {
+                this.v82ObjectLostEvent(sender, e);
             }
         }
         
         internal void RaiseOnv82Suspicious(object sender, _DLiveXEvents_v82SuspiciousEvent e) {
-            if ((this.v82Suspicious != null)) {
-                this.v82Suspicious(sender, e);
+            if ((this.v82SuspiciousEvent != null)) {
+                this.v82SuspiciousEvent(sender, e);
             }
         }
         
         internal void RaiseOnGPSDataStoreInDevice(object sender, _DLiveXEvents_GPSDataStoreInDeviceEvent e) {
-            if ((this.GPSDataStoreInDevice != null)) {
-                this.GPSDataStoreInDevice(sender, e);
+            if ((this.GPSDataStoreInDeviceEvent != null)) {
+                this.GPSDataStoreInDeviceEvent(sender, e);
             }
         }
         
         internal void RaiseOnZigbeeInfo(object sender, _DLiveXEvents_ZigbeeInfoEvent e) {
-            if ((this.ZigbeeInfo != null)) {
-                this.ZigbeeInfo(sender, e);
+            if ((this.ZigbeeInfoEvent != null)) {
+                this.ZigbeeInfoEvent(sender, e);
             }
         }
         
         internal void RaiseOnITBoxInfo(object sender, _DLiveXEvents_ITBoxInfoEvent e) {
-            if ((this.ITBoxInfo != null)) {
-                this.ITBoxInfo(sender, e);
+            if ((this.ITBoxInfoEvent != null)) {
+                this.ITBoxInfoEvent(sender, e);
             }
         }
         
         internal void RaiseOnCounterInfo(object sender, _DLiveXEvents_CounterInfoEvent e) {
-            if ((this.CounterInfo != null)) {
-                this.CounterInfo(sender, e);
+            if ((this.CounterInfoEvent != null)) {
+                this.CounterInfoEvent(sender, e);
             }
         }
         
         internal void RaiseOnZigbeeDataStoreInDevice(object sender, _DLiveXEvents_ZigbeeDataStoreInDeviceEvent e) {
-            if ((this.ZigbeeDataStoreInDevice != null)) {
-                this.ZigbeeDataStoreInDevice(sender, e);
+            if ((this.ZigbeeDataStoreInDeviceEvent != null)) {
+                this.ZigbeeDataStoreInDeviceEvent(sender, e);
             }
         }
         
         internal void RaiseOnRecvRS485Data(object sender, _DLiveXEvents_RecvRS485DataEvent e) {
-            if ((this.RecvRS485Data != null)) {
-                this.RecvRS485Data(sender, e);
+            if ((this.RecvRS485DataEvent != null)) {
+                this.RecvRS485DataEvent(sender, e);
             }
         }
         
@@ -216,26 +213,26 @@ namespace AxLIVEXLib {
         /// here.
         /// </summary>
         internal void RaiseOnMouseLButtonDown(object sender, _DLiveXEvents_MouseLButtonDownEvent e) {
-            if ((this.MouseLButtonDown != null)) {
-                this.MouseLButtonDown(sender, e);
+            if ((this.MouseLButtonDownEvent != null)) {
+                this.MouseLButtonDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseLButtonUp(object sender, _DLiveXEvents_MouseLButtonUpEvent e) {
-            if ((this.MouseLButtonUp != null)) {
-                this.MouseLButtonUp(sender, e);
+            if ((this.MouseLButtonUpEvent != null)) {
+                this.MouseLButtonUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseRButtonUp(object sender, _DLiveXEvents_MouseRButtonUpEvent e) {
-            if ((this.MouseRButtonUp != null)) {
-                this.MouseRButtonUp(sender, e);
+            if ((this.MouseRButtonUpEvent != null)) {
+                this.MouseRButtonUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseRButtonDown(object sender, _DLiveXEvents_MouseRButtonDownEvent e) {
-            if ((this.MouseRButtonDown != null)) {
-                this.MouseRButtonDown(sender, e);
+            if ((this.MouseRButtonDownEvent != null)) {
+                this.MouseRButtonDownEvent(sender, e);
             }
         }
         
@@ -244,8 +241,8 @@ namespace AxLIVEXLib {
         /// from Control are not called by this method.
         /// </summary>
         internal void RaiseOnMouseDownEvent(object sender, _DLiveXEvents_MouseDownEvent e) {
-            if ((this.MouseDownEvent != null)) {
-                this.MouseDownEvent(sender, e);
+            if ((this.MouseDownEventEvent != null)) {
+                this.MouseDownEventEvent(sender, e);
             }
         }
         
@@ -253,38 +250,38 @@ namespace AxLIVEXLib {
         /// This raises OCXMouseMove, not the MouseMove event inherited from Control.
         /// </summary>
         internal void RaiseOnOCXMouseMove(object sender, _DLiveXEvents_OCXMouseMoveEvent e) {
-            if ((this.OCXMouseMove != null)) {
-                this.OCXMouseMove(sender, e);
+            if ((this.OCXMouseMoveEvent != null)) {
+                this.OCXMouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseLButtonDblClk(object sender, _DLiveXEvents_MouseLButtonDblClkEvent e) {
-            if ((this.MouseLButtonDblClk != null)) {
-                this.MouseLButtonDblClk(sender, e);
+            if ((this.MouseLButtonDblClkEvent != null)) {
+                this.MouseLButtonDblClkEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseRButtonDblClk(object sender, _DLiveXEvents_MouseRButtonDblClkEvent e) {
-            if ((this.MouseRButtonDblClk != null)) {
-                this.MouseRButtonDblClk(sender, e);
+            if ((this.MouseRButtonDblClkEvent != null)) {
+                this.MouseRButtonDblClkEvent(sender, e);
             }
         }
         
         internal void RaiseOnWirelessScanFinish(object sender, _DLiveXEvents_WirelessScanFinishEvent e) {
-            if ((this.WirelessScanFinish != null)) {
-                this.WirelessScanFinish(sender, e);
+            if ((this.WirelessScanFinishEvent != null)) {
+                this.WirelessScanFinishEvent(sender, e);
             }
         }
         
         internal void RaiseOnSDCardStatus(object sender, _DLiveXEvents_SDCardStatusEvent e) {
-            if ((this.SDCardStatus != null)) {
-                this.SDCardStatus(sender, e);
+            if ((this.SDCardStatusEvent != null)) {
+                this.SDCardStatusEvent(sender, e);
             }
         }
         
         internal void RaiseOnWirelessScanInfo(object sender, _DLiveXEvents_WirelessScanInfoEvent e) {
-            if ((this.WirelessScanInfo != null)) {
-                this.WirelessScanInfo(sender, e);
+            if ((this.WirelessScanInfoEvent != null)) {
+                this.WirelessScanInfoEvent(sender, e);
             }
         }
         
@@ -293,8 +290,8 @@ namespace AxLIVEXLib {
         /// member.
         /// </summary>
         internal void RaiseOnMouseEnterEvent(object sender, _DLiveXEvents_MouseEnterEvent e) {
-            if ((this.MouseEnterEvent != null)) {
-                this.MouseEnterEvent(sender, e);
+            if ((this.MouseEnterEventEvent != null)) {
+                this.MouseEnterEventEvent(sender, e);
             }
         }
         
@@ -303,14 +300,14 @@ namespace AxLIVEXLib {
         /// member.
         /// </summary>
         internal void RaiseOnMouseLeaveEvent(object sender, _DLiveXEvents_MouseLeaveEvent e) {
-            if ((this.MouseLeaveEvent != null)) {
-                this.MouseLeaveEvent(sender, e);
+            if ((this.MouseLeaveEventEvent != null)) {
+                this.MouseLeaveEventEvent(sender, e);
             }
         }
         
         internal void RaiseOnDeviceSignalStatus(object sender, _DLiveXEvents_DeviceSignalStatusEvent e) {
-            if ((this.DeviceSignalStatus != null)) {
-                this.DeviceSignalStatus(sender, e);
+            if ((this.DeviceSignalStatusEvent != null)) {
+                this.DeviceSignalStatusEvent(sender, e);
             }
         }
     }

@@ -5,10 +5,10 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_OutControlTimeEventHandler OutControlTime {
             // Adding the same handler twice means it runs twice for each notification, so attach a
             // handler only once per subscriber.
-            add { p += value; }
+            add { OutControlTimeEvent += value; }
             // Removal drops only the most recent matching subscription, and removing a handler
             // that was never added changes nothing.
-            remove { p -= value; }
+            remove { OutControlTimeEvent -= value; }
         }
         //
         // 摘要:
@@ -16,8 +16,8 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_OnPTZTimeEventHandler OnPTZTime {
             // Subscribers here are told thirty seconds after pan-tilt-zoom is set, not when the
             // move finishes.
-            add { q += value; }
-            remove { q -= value; }
+            add { OnPTZTimeEvent += value; }
+            remove { OnPTZTimeEvent -= value; }
         }
         //
         // 摘要:
@@ -25,22 +25,22 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_OnSensorAlarmEventHandler OnSensorAlarm {
             // The handler receives the current input pin states at the moment the sensor fires,
             // not only the pin that changed.
-            add { r += value; }
-            remove { r -= value; }
+            add { OnSensorAlarmEvent += value; }
+            remove { OnSensorAlarmEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OnReleasePTZ 通知此Server PTZ的控制權限已被放棄
         public event _DLiveXEvents_OnReleasePTZEventHandler OnReleasePTZ {
-            add { s += value; }
-            remove { s -= value; }
+            add { OnReleasePTZEvent += value; }
+            remove { OnReleasePTZEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OnAudioError 當收音程序發生錯誤時觸發
         public event _DLiveXEvents_OnAudioErrorEventHandler OnAudioError {
-            add { t += value; }
-            remove { t -= value; }
+            add { OnAudioErrorEvent += value; }
+            remove { OnAudioErrorEvent -= value; }
         }
         //
         // 摘要:
@@ -48,22 +48,22 @@ namespace AxLIVEXLib {
         public event System.EventHandler OnCntConnect {
             // Connection, close and login failure carry no payload, so a handler must read any
             // details from the control itself.
-            add { u += value; }
-            remove { u -= value; }
+            add { OnCntConnectEvent += value; }
+            remove { OnCntConnectEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OnServerClose 大視窗與Server 連線中斷
         public event System.EventHandler OnServerClose {
-            add { v += value; }
-            remove { v -= value; }
+            add { OnServerCloseEvent += value; }
+            remove { OnServerCloseEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OnLoginFail 登入失敗
         public event System.EventHandler OnLoginFail {
-            add { w += value; }
-            remove { w -= value; }
+            add { OnLoginFailEvent += value; }
+            remove { OnLoginFailEvent -= value; }
         }
         //
         // 摘要:
@@ -71,22 +71,22 @@ namespace AxLIVEXLib {
         public event System.EventHandler OnChangeCamOK {
             // This one notification covers the video, audio and message switches together, so no
             // separate handlers are needed for those three.
-            add { z += value; }
-            remove { z -= value; }
+            add { OnChangeCamOKEvent += value; }
+            remove { OnChangeCamOKEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OnMotion 主機端動態偵測時觸發
         public event System.EventHandler OnMotion {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { OnMotionEvent += value; }
+            remove { OnMotionEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OnGetPicture 主機端GetPicture完成後回報
         public event _DLiveXEvents_OnGetPictureEventHandler OnGetPicture {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { OnGetPictureEvent += value; }
+            remove { OnGetPictureEvent -= value; }
         }
         //
         // 摘要:
@@ -94,8 +94,8 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_OnSvrCamMotionEventHandler OnSvrCamMotion {
             // Each camera's motion state is reported as 0 for no motion and 1 for one or more
             // detections.
-            add { ac += value; }
-            remove { ac -= value; }
+            add { OnSvrCamMotionEvent += value; }
+            remove { OnSvrCamMotionEvent -= value; }
         }
         //
         // 摘要:
@@ -103,8 +103,8 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_OnIOEventEventHandler OnIOEvent {
             // The second argument is a pin type that tells input changes apart from output
             // changes, so one handler can serve both.
-            add { ad += value; }
-            remove { ad -= value; }
+            add { OnIOEventEvent += value; }
+            remove { OnIOEventEvent -= value; }
         }
         //
         // 摘要:
@@ -112,22 +112,22 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_CountDownEventHandler CountDown {
             // The remaining time arrives as a string in the form xx:xx, so a handler must parse it
             // before comparing times.
-            add { ae += value; }
-            remove { ae -= value; }
+            add { CountDownEvent += value; }
+            remove { CountDownEvent -= value; }
         }
         //
         // 摘要:
         //     Event: TooManyUsers 連線超過上限時通知
         public event _DLiveXEvents_TooManyUsersEventHandler TooManyUsers {
-            add { af += value; }
-            remove { af -= value; }
+            add { TooManyUsersEvent += value; }
+            remove { TooManyUsersEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OnGuestTimeOut Guest連線時間到
         public event System.EventHandler OnGuestTimeOut {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { OnGuestTimeOutEvent += value; }
+            remove { OnGuestTimeOutEvent -= value; }
         }
         //
         // 摘要:
@@ -135,22 +135,22 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_OnInvalidVersionEventHandler OnInvalidVersion {
             // After this notification, login is not possible until the viewer and server versions
             // match.
-            add { ah += value; }
-            remove { ah -= value; }
+            add { OnInvalidVersionEvent += value; }
+            remove { OnInvalidVersionEvent -= value; }
         }
         //
         // 摘要:
         //     Event: UpdateHTMLTitle 更新通知
         public event System.EventHandler UpdateHTMLTitle {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { UpdateHTMLTitleEvent += value; }
+            remove { UpdateHTMLTitleEvent -= value; }
         }
         //
         // 摘要:
         //     Event: DataCallback 資料Callback通知
         public event _DLiveXEvents_DataCallbackEventHandler DataCallback {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { DataCallbackEvent += value; }
+            remove { DataCallbackEvent -= value; }
         }
         //
         // 摘要:
@@ -158,15 +158,15 @@ namespace AxLIVEXLib {
         public event System.EventHandler NetworkSettingChange {
             // The NAT router settings are checked again on every camera switch, so this can fire
             // during a switch as well.
-            add { ak += value; }
-            remove { ak -= value; }
+            add { NetworkSettingChangeEvent += value; }
+            remove { NetworkSettingChangeEvent -= value; }
         }
         //
         // 摘要:
         //     Event: CFDiskFull CF卡容量不足時通知
         public event System.EventHandler CFDiskFull {
-            add { al += value; }
-            remove { al -= value; }
+            add { CFDiskFullEvent += value; }
+            remove { CFDiskFullEvent -= value; }
         }
         //
         // 摘要:
@@ -174,43 +174,43 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_CompressDataCallbackEventHandler CompressDataCallback {
             // This delivers data that is already encoded, unlike the raw data callback, so
             // handlers must decode it themselves.
-            add { am += value; }
-            remove { am -= value; }
+            add { CompressDataCallbackEvent += value; }
+            remove { CompressDataCallbackEvent -= value; }
         }
         //
         // 摘要:
         //     Event: SvrTypeEvent 回應Server端類型
         public event _DLiveXEvents_SvrTypeEventHandler SvrTypeEvent {
-            add { an += value; }
-            remove { an -= value; }
+            add { SvrTypeEventEvent += value; }
+            remove { SvrTypeEventEvent -= value; }
         }
         //
         // 摘要:
         //     Event: SvrNotSupport Server端不支援
         public event _DLiveXEvents_SvrNotSupportEventHandler SvrNotSupport {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { SvrNotSupportEvent += value; }
+            remove { SvrNotSupportEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OutputPinStatusChange 輸出狀態改變時通知
         public event _DLiveXEvents_OutputPinStatusChangeEventHandler OutputPinStatusChange {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { OutputPinStatusChangeEvent += value; }
+            remove { OutputPinStatusChangeEvent -= value; }
         }
         //
         // 摘要:
         //     Event: InputPinActiveChange 輸入Pin狀態被改變時通知
         public event _DLiveXEvents_InputPinActiveChangeEventHandler InputPinActiveChange {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { InputPinActiveChangeEvent += value; }
+            remove { InputPinActiveChangeEvent -= value; }
         }
         //
         // 摘要:
         //     Event: OutputPinActiveChange 輸出Pin狀態被改變時通知
         public event _DLiveXEvents_OutputPinActiveChangeEventHandler OutputPinActiveChange {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { OutputPinActiveChangeEvent += value; }
+            remove { OutputPinActiveChangeEvent -= value; }
         }
         //
         // 摘要:
@@ -218,8 +218,8 @@ namespace AxLIVEXLib {
         public event _DLiveXEvents_CamRecordStatusChangeEventHandler CamRecordStatusChange {
             // Every event in this class follows the same add and remove pattern, so a new event
             // needs its own storage and its own pair of accessors.
-            add { at += value; }
-            remove { at -= value; }
+            add { CamRecordStatusChangeEvent += value; }
+            remove { CamRecordStatusChangeEvent -= value; }
         }
     }
 }

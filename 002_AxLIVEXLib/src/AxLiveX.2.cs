@@ -17,7 +17,7 @@ namespace AxLIVEXLib
 				// delegate, and publish it only if the field still holds the delegate that was
 				// read. If another thread changed it in between, CompareExchange returns that
 				// newer value and the loop retries from it, so no concurrent subscription is lost.
-				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler = this.bs;
+				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler = this.GPSDataStoreInDeviceEvent;
 				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler2;
 				do
 				{
@@ -29,7 +29,7 @@ namespace AxLIVEXLib
 					_DLiveXEvents_GPSDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_GPSDataStoreInDeviceEventHandler)Delegate.Combine(gPSDataStoreInDeviceEventHandler2, value);
 					// The value returned is the field as it was before the call. It equals the
 					// snapshot only when the swap took effect.
-					gPSDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.bs, value2, gPSDataStoreInDeviceEventHandler2);
+					gPSDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.GPSDataStoreInDeviceEvent, value2, gPSDataStoreInDeviceEventHandler2);
 				}
 				while ((object)gPSDataStoreInDeviceEventHandler != (object)gPSDataStoreInDeviceEventHandler2);
 			}
@@ -37,7 +37,7 @@ namespace AxLIVEXLib
 			{
 				// Unsubscription uses the same compare-and-swap retry loop as add, so a concurrent
 				// add or remove on this event is never overwritten.
-				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler = this.bs;
+				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler = this.GPSDataStoreInDeviceEvent;
 				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler2;
 				do
 				{
@@ -47,7 +47,7 @@ namespace AxLIVEXLib
 					// succeeds. Removing the last handler leaves the field null, which is how "no
 					// subscribers" is represented.
 					_DLiveXEvents_GPSDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_GPSDataStoreInDeviceEventHandler)Delegate.Remove(gPSDataStoreInDeviceEventHandler2, value);
-					gPSDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.bs, value2, gPSDataStoreInDeviceEventHandler2);
+					gPSDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.GPSDataStoreInDeviceEvent, value2, gPSDataStoreInDeviceEventHandler2);
 				}
 				while ((object)gPSDataStoreInDeviceEventHandler != (object)gPSDataStoreInDeviceEventHandler2);
 			}
@@ -61,25 +61,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler = this.bt;
+				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler = this.ZigbeeInfoEvent;
 				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler2;
 				do
 				{
 					zigbeeInfoEventHandler2 = zigbeeInfoEventHandler;
 					_DLiveXEvents_ZigbeeInfoEventHandler value2 = (_DLiveXEvents_ZigbeeInfoEventHandler)Delegate.Combine(zigbeeInfoEventHandler2, value);
-					zigbeeInfoEventHandler = Interlocked.CompareExchange(ref this.bt, value2, zigbeeInfoEventHandler2);
+					zigbeeInfoEventHandler = Interlocked.CompareExchange(ref this.ZigbeeInfoEvent, value2, zigbeeInfoEventHandler2);
 				}
 				while ((object)zigbeeInfoEventHandler != (object)zigbeeInfoEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler = this.bt;
+				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler = this.ZigbeeInfoEvent;
 				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler2;
 				do
 				{
 					zigbeeInfoEventHandler2 = zigbeeInfoEventHandler;
 					_DLiveXEvents_ZigbeeInfoEventHandler value2 = (_DLiveXEvents_ZigbeeInfoEventHandler)Delegate.Remove(zigbeeInfoEventHandler2, value);
-					zigbeeInfoEventHandler = Interlocked.CompareExchange(ref this.bt, value2, zigbeeInfoEventHandler2);
+					zigbeeInfoEventHandler = Interlocked.CompareExchange(ref this.ZigbeeInfoEvent, value2, zigbeeInfoEventHandler2);
 				}
 				while ((object)zigbeeInfoEventHandler != (object)zigbeeInfoEventHandler2);
 			}
@@ -93,25 +93,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler = this.bu;
+				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler = this.ITBoxInfoEvent;
 				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler2;
 				do
 				{
 					iTBoxInfoEventHandler2 = iTBoxInfoEventHandler;
 					_DLiveXEvents_ITBoxInfoEventHandler value2 = (_DLiveXEvents_ITBoxInfoEventHandler)Delegate.Combine(iTBoxInfoEventHandler2, value);
-					iTBoxInfoEventHandler = Interlocked.CompareExchange(ref this.bu, value2, iTBoxInfoEventHandler2);
+					iTBoxInfoEventHandler = Interlocked.CompareExchange(ref this.ITBoxInfoEvent, value2, iTBoxInfoEventHandler2);
 				}
 				while ((object)iTBoxInfoEventHandler != (object)iTBoxInfoEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler = this.bu;
+				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler = this.ITBoxInfoEvent;
 				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler2;
 				do
 				{
 					iTBoxInfoEventHandler2 = iTBoxInfoEventHandler;
 					_DLiveXEvents_ITBoxInfoEventHandler value2 = (_DLiveXEvents_ITBoxInfoEventHandler)Delegate.Remove(iTBoxInfoEventHandler2, value);
-					iTBoxInfoEventHandler = Interlocked.CompareExchange(ref this.bu, value2, iTBoxInfoEventHandler2);
+					iTBoxInfoEventHandler = Interlocked.CompareExchange(ref this.ITBoxInfoEvent, value2, iTBoxInfoEventHandler2);
 				}
 				while ((object)iTBoxInfoEventHandler != (object)iTBoxInfoEventHandler2);
 			}
@@ -125,25 +125,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler = this.bv;
+				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler = this.CounterInfoEvent;
 				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler2;
 				do
 				{
 					counterInfoEventHandler2 = counterInfoEventHandler;
 					_DLiveXEvents_CounterInfoEventHandler value2 = (_DLiveXEvents_CounterInfoEventHandler)Delegate.Combine(counterInfoEventHandler2, value);
-					counterInfoEventHandler = Interlocked.CompareExchange(ref this.bv, value2, counterInfoEventHandler2);
+					counterInfoEventHandler = Interlocked.CompareExchange(ref this.CounterInfoEvent, value2, counterInfoEventHandler2);
 				}
 				while ((object)counterInfoEventHandler != (object)counterInfoEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler = this.bv;
+				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler = this.CounterInfoEvent;
 				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler2;
 				do
 				{
 					counterInfoEventHandler2 = counterInfoEventHandler;
 					_DLiveXEvents_CounterInfoEventHandler value2 = (_DLiveXEvents_CounterInfoEventHandler)Delegate.Remove(counterInfoEventHandler2, value);
-					counterInfoEventHandler = Interlocked.CompareExchange(ref this.bv, value2, counterInfoEventHandler2);
+					counterInfoEventHandler = Interlocked.CompareExchange(ref this.CounterInfoEvent, value2, counterInfoEventHandler2);
 				}
 				while ((object)counterInfoEventHandler != (object)counterInfoEventHandler2);
 			}
@@ -157,25 +157,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler = this.bw;
+				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler = this.ZigbeeDataStoreInDeviceEvent;
 				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler2;
 				do
 				{
 					zigbeeDataStoreInDeviceEventHandler2 = zigbeeDataStoreInDeviceEventHandler;
 					_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler)Delegate.Combine(zigbeeDataStoreInDeviceEventHandler2, value);
-					zigbeeDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.bw, value2, zigbeeDataStoreInDeviceEventHandler2);
+					zigbeeDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.ZigbeeDataStoreInDeviceEvent, value2, zigbeeDataStoreInDeviceEventHandler2);
 				}
 				while ((object)zigbeeDataStoreInDeviceEventHandler != (object)zigbeeDataStoreInDeviceEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler = this.bw;
+				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler = this.ZigbeeDataStoreInDeviceEvent;
 				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler2;
 				do
 				{
 					zigbeeDataStoreInDeviceEventHandler2 = zigbeeDataStoreInDeviceEventHandler;
 					_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler)Delegate.Remove(zigbeeDataStoreInDeviceEventHandler2, value);
-					zigbeeDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.bw, value2, zigbeeDataStoreInDeviceEventHandler2);
+					zigbeeDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.ZigbeeDataStoreInDeviceEvent, value2, zigbeeDataStoreInDeviceEventHandler2);
 				}
 				while ((object)zigbeeDataStoreInDeviceEventHandler != (object)zigbeeDataStoreInDeviceEventHandler2);
 			}
@@ -189,25 +189,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler = this.bx;
+				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler = this.RecvRS485DataEvent;
 				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler2;
 				do
 				{
 					recvRS485DataEventHandler2 = recvRS485DataEventHandler;
 					_DLiveXEvents_RecvRS485DataEventHandler value2 = (_DLiveXEvents_RecvRS485DataEventHandler)Delegate.Combine(recvRS485DataEventHandler2, value);
-					recvRS485DataEventHandler = Interlocked.CompareExchange(ref this.bx, value2, recvRS485DataEventHandler2);
+					recvRS485DataEventHandler = Interlocked.CompareExchange(ref this.RecvRS485DataEvent, value2, recvRS485DataEventHandler2);
 				}
 				while ((object)recvRS485DataEventHandler != (object)recvRS485DataEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler = this.bx;
+				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler = this.RecvRS485DataEvent;
 				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler2;
 				do
 				{
 					recvRS485DataEventHandler2 = recvRS485DataEventHandler;
 					_DLiveXEvents_RecvRS485DataEventHandler value2 = (_DLiveXEvents_RecvRS485DataEventHandler)Delegate.Remove(recvRS485DataEventHandler2, value);
-					recvRS485DataEventHandler = Interlocked.CompareExchange(ref this.bx, value2, recvRS485DataEventHandler2);
+					recvRS485DataEventHandler = Interlocked.CompareExchange(ref this.RecvRS485DataEvent, value2, recvRS485DataEventHandler2);
 				}
 				while ((object)recvRS485DataEventHandler != (object)recvRS485DataEventHandler2);
 			}
@@ -221,25 +221,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler = this.bz;
+				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler = this.MouseLButtonDownEvent;
 				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler2;
 				do
 				{
 					mouseLButtonDownEventHandler2 = mouseLButtonDownEventHandler;
 					_DLiveXEvents_MouseLButtonDownEventHandler value2 = (_DLiveXEvents_MouseLButtonDownEventHandler)Delegate.Combine(mouseLButtonDownEventHandler2, value);
-					mouseLButtonDownEventHandler = Interlocked.CompareExchange(ref this.bz, value2, mouseLButtonDownEventHandler2);
+					mouseLButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDownEvent, value2, mouseLButtonDownEventHandler2);
 				}
 				while ((object)mouseLButtonDownEventHandler != (object)mouseLButtonDownEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler = this.bz;
+				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler = this.MouseLButtonDownEvent;
 				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler2;
 				do
 				{
 					mouseLButtonDownEventHandler2 = mouseLButtonDownEventHandler;
 					_DLiveXEvents_MouseLButtonDownEventHandler value2 = (_DLiveXEvents_MouseLButtonDownEventHandler)Delegate.Remove(mouseLButtonDownEventHandler2, value);
-					mouseLButtonDownEventHandler = Interlocked.CompareExchange(ref this.bz, value2, mouseLButtonDownEventHandler2);
+					mouseLButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDownEvent, value2, mouseLButtonDownEventHandler2);
 				}
 				while ((object)mouseLButtonDownEventHandler != (object)mouseLButtonDownEventHandler2);
 			}
@@ -252,25 +252,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler = this.ca;
+				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler = this.MouseLButtonUpEvent;
 				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler2;
 				do
 				{
 					mouseLButtonUpEventHandler2 = mouseLButtonUpEventHandler;
 					_DLiveXEvents_MouseLButtonUpEventHandler value2 = (_DLiveXEvents_MouseLButtonUpEventHandler)Delegate.Combine(mouseLButtonUpEventHandler2, value);
-					mouseLButtonUpEventHandler = Interlocked.CompareExchange(ref this.ca, value2, mouseLButtonUpEventHandler2);
+					mouseLButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonUpEvent, value2, mouseLButtonUpEventHandler2);
 				}
 				while ((object)mouseLButtonUpEventHandler != (object)mouseLButtonUpEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler = this.ca;
+				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler = this.MouseLButtonUpEvent;
 				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler2;
 				do
 				{
 					mouseLButtonUpEventHandler2 = mouseLButtonUpEventHandler;
 					_DLiveXEvents_MouseLButtonUpEventHandler value2 = (_DLiveXEvents_MouseLButtonUpEventHandler)Delegate.Remove(mouseLButtonUpEventHandler2, value);
-					mouseLButtonUpEventHandler = Interlocked.CompareExchange(ref this.ca, value2, mouseLButtonUpEventHandler2);
+					mouseLButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonUpEvent, value2, mouseLButtonUpEventHandler2);
 				}
 				while ((object)mouseLButtonUpEventHandler != (object)mouseLButtonUpEventHandler2);
 			}
@@ -283,25 +283,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler = this.cb;
+				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler = this.MouseRButtonUpEvent;
 				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler2;
 				do
 				{
 					mouseRButtonUpEventHandler2 = mouseRButtonUpEventHandler;
 					_DLiveXEvents_MouseRButtonUpEventHandler value2 = (_DLiveXEvents_MouseRButtonUpEventHandler)Delegate.Combine(mouseRButtonUpEventHandler2, value);
-					mouseRButtonUpEventHandler = Interlocked.CompareExchange(ref this.cb, value2, mouseRButtonUpEventHandler2);
+					mouseRButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonUpEvent, value2, mouseRButtonUpEventHandler2);
 				}
 				while ((object)mouseRButtonUpEventHandler != (object)mouseRButtonUpEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler = this.cb;
+				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler = this.MouseRButtonUpEvent;
 				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler2;
 				do
 				{
 					mouseRButtonUpEventHandler2 = mouseRButtonUpEventHandler;
 					_DLiveXEvents_MouseRButtonUpEventHandler value2 = (_DLiveXEvents_MouseRButtonUpEventHandler)Delegate.Remove(mouseRButtonUpEventHandler2, value);
-					mouseRButtonUpEventHandler = Interlocked.CompareExchange(ref this.cb, value2, mouseRButtonUpEventHandler2);
+					mouseRButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonUpEvent, value2, mouseRButtonUpEventHandler2);
 				}
 				while ((object)mouseRButtonUpEventHandler != (object)mouseRButtonUpEventHandler2);
 			}
@@ -314,25 +314,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler = this.cc;
+				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler = this.MouseRButtonDownEvent;
 				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler2;
 				do
 				{
 					mouseRButtonDownEventHandler2 = mouseRButtonDownEventHandler;
 					_DLiveXEvents_MouseRButtonDownEventHandler value2 = (_DLiveXEvents_MouseRButtonDownEventHandler)Delegate.Combine(mouseRButtonDownEventHandler2, value);
-					mouseRButtonDownEventHandler = Interlocked.CompareExchange(ref this.cc, value2, mouseRButtonDownEventHandler2);
+					mouseRButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDownEvent, value2, mouseRButtonDownEventHandler2);
 				}
 				while ((object)mouseRButtonDownEventHandler != (object)mouseRButtonDownEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler = this.cc;
+				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler = this.MouseRButtonDownEvent;
 				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler2;
 				do
 				{
 					mouseRButtonDownEventHandler2 = mouseRButtonDownEventHandler;
 					_DLiveXEvents_MouseRButtonDownEventHandler value2 = (_DLiveXEvents_MouseRButtonDownEventHandler)Delegate.Remove(mouseRButtonDownEventHandler2, value);
-					mouseRButtonDownEventHandler = Interlocked.CompareExchange(ref this.cc, value2, mouseRButtonDownEventHandler2);
+					mouseRButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDownEvent, value2, mouseRButtonDownEventHandler2);
 				}
 				while ((object)mouseRButtonDownEventHandler != (object)mouseRButtonDownEventHandler2);
 			}
@@ -346,25 +346,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler = this.cd;
+				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler = this.MouseDownEventEvent;
 				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler2;
 				do
 				{
 					mouseDownEventHandler2 = mouseDownEventHandler;
 					_DLiveXEvents_MouseDownEventHandler value2 = (_DLiveXEvents_MouseDownEventHandler)Delegate.Combine(mouseDownEventHandler2, value);
-					mouseDownEventHandler = Interlocked.CompareExchange(ref this.cd, value2, mouseDownEventHandler2);
+					mouseDownEventHandler = Interlocked.CompareExchange(ref this.MouseDownEventEvent, value2, mouseDownEventHandler2);
 				}
 				while ((object)mouseDownEventHandler != (object)mouseDownEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler = this.cd;
+				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler = this.MouseDownEventEvent;
 				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler2;
 				do
 				{
 					mouseDownEventHandler2 = mouseDownEventHandler;
 					_DLiveXEvents_MouseDownEventHandler value2 = (_DLiveXEvents_MouseDownEventHandler)Delegate.Remove(mouseDownEventHandler2, value);
-					mouseDownEventHandler = Interlocked.CompareExchange(ref this.cd, value2, mouseDownEventHandler2);
+					mouseDownEventHandler = Interlocked.CompareExchange(ref this.MouseDownEventEvent, value2, mouseDownEventHandler2);
 				}
 				while ((object)mouseDownEventHandler != (object)mouseDownEventHandler2);
 			}
@@ -377,25 +377,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler = this.ce;
+				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler = this.OCXMouseMoveEvent;
 				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler2;
 				do
 				{
 					oCXMouseMoveEventHandler2 = oCXMouseMoveEventHandler;
 					_DLiveXEvents_OCXMouseMoveEventHandler value2 = (_DLiveXEvents_OCXMouseMoveEventHandler)Delegate.Combine(oCXMouseMoveEventHandler2, value);
-					oCXMouseMoveEventHandler = Interlocked.CompareExchange(ref this.ce, value2, oCXMouseMoveEventHandler2);
+					oCXMouseMoveEventHandler = Interlocked.CompareExchange(ref this.OCXMouseMoveEvent, value2, oCXMouseMoveEventHandler2);
 				}
 				while ((object)oCXMouseMoveEventHandler != (object)oCXMouseMoveEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler = this.ce;
+				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler = this.OCXMouseMoveEvent;
 				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler2;
 				do
 				{
 					oCXMouseMoveEventHandler2 = oCXMouseMoveEventHandler;
 					_DLiveXEvents_OCXMouseMoveEventHandler value2 = (_DLiveXEvents_OCXMouseMoveEventHandler)Delegate.Remove(oCXMouseMoveEventHandler2, value);
-					oCXMouseMoveEventHandler = Interlocked.CompareExchange(ref this.ce, value2, oCXMouseMoveEventHandler2);
+					oCXMouseMoveEventHandler = Interlocked.CompareExchange(ref this.OCXMouseMoveEvent, value2, oCXMouseMoveEventHandler2);
 				}
 				while ((object)oCXMouseMoveEventHandler != (object)oCXMouseMoveEventHandler2);
 			}
@@ -408,25 +408,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler = this.cf;
+				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler = this.MouseLButtonDblClkEvent;
 				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler2;
 				do
 				{
 					mouseLButtonDblClkEventHandler2 = mouseLButtonDblClkEventHandler;
 					_DLiveXEvents_MouseLButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseLButtonDblClkEventHandler)Delegate.Combine(mouseLButtonDblClkEventHandler2, value);
-					mouseLButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.cf, value2, mouseLButtonDblClkEventHandler2);
+					mouseLButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDblClkEvent, value2, mouseLButtonDblClkEventHandler2);
 				}
 				while ((object)mouseLButtonDblClkEventHandler != (object)mouseLButtonDblClkEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler = this.cf;
+				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler = this.MouseLButtonDblClkEvent;
 				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler2;
 				do
 				{
 					mouseLButtonDblClkEventHandler2 = mouseLButtonDblClkEventHandler;
 					_DLiveXEvents_MouseLButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseLButtonDblClkEventHandler)Delegate.Remove(mouseLButtonDblClkEventHandler2, value);
-					mouseLButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.cf, value2, mouseLButtonDblClkEventHandler2);
+					mouseLButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDblClkEvent, value2, mouseLButtonDblClkEventHandler2);
 				}
 				while ((object)mouseLButtonDblClkEventHandler != (object)mouseLButtonDblClkEventHandler2);
 			}
@@ -439,25 +439,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler = this.cg;
+				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler = this.MouseRButtonDblClkEvent;
 				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler2;
 				do
 				{
 					mouseRButtonDblClkEventHandler2 = mouseRButtonDblClkEventHandler;
 					_DLiveXEvents_MouseRButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseRButtonDblClkEventHandler)Delegate.Combine(mouseRButtonDblClkEventHandler2, value);
-					mouseRButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.cg, value2, mouseRButtonDblClkEventHandler2);
+					mouseRButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDblClkEvent, value2, mouseRButtonDblClkEventHandler2);
 				}
 				while ((object)mouseRButtonDblClkEventHandler != (object)mouseRButtonDblClkEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler = this.cg;
+				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler = this.MouseRButtonDblClkEvent;
 				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler2;
 				do
 				{
 					mouseRButtonDblClkEventHandler2 = mouseRButtonDblClkEventHandler;
 					_DLiveXEvents_MouseRButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseRButtonDblClkEventHandler)Delegate.Remove(mouseRButtonDblClkEventHandler2, value);
-					mouseRButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.cg, value2, mouseRButtonDblClkEventHandler2);
+					mouseRButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDblClkEvent, value2, mouseRButtonDblClkEventHandler2);
 				}
 				while ((object)mouseRButtonDblClkEventHandler != (object)mouseRButtonDblClkEventHandler2);
 			}
@@ -470,25 +470,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler = this.ch;
+				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler = this.WirelessScanFinishEvent;
 				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler2;
 				do
 				{
 					wirelessScanFinishEventHandler2 = wirelessScanFinishEventHandler;
 					_DLiveXEvents_WirelessScanFinishEventHandler value2 = (_DLiveXEvents_WirelessScanFinishEventHandler)Delegate.Combine(wirelessScanFinishEventHandler2, value);
-					wirelessScanFinishEventHandler = Interlocked.CompareExchange(ref this.ch, value2, wirelessScanFinishEventHandler2);
+					wirelessScanFinishEventHandler = Interlocked.CompareExchange(ref this.WirelessScanFinishEvent, value2, wirelessScanFinishEventHandler2);
 				}
 				while ((object)wirelessScanFinishEventHandler != (object)wirelessScanFinishEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler = this.ch;
+				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler = this.WirelessScanFinishEvent;
 				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler2;
 				do
 				{
 					wirelessScanFinishEventHandler2 = wirelessScanFinishEventHandler;
 					_DLiveXEvents_WirelessScanFinishEventHandler value2 = (_DLiveXEvents_WirelessScanFinishEventHandler)Delegate.Remove(wirelessScanFinishEventHandler2, value);
-					wirelessScanFinishEventHandler = Interlocked.CompareExchange(ref this.ch, value2, wirelessScanFinishEventHandler2);
+					wirelessScanFinishEventHandler = Interlocked.CompareExchange(ref this.WirelessScanFinishEvent, value2, wirelessScanFinishEventHandler2);
 				}
 				while ((object)wirelessScanFinishEventHandler != (object)wirelessScanFinishEventHandler2);
 			}
@@ -501,25 +501,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler = this.ci;
+				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler = this.SDCardStatusEvent;
 				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler2;
 				do
 				{
 					sDCardStatusEventHandler2 = sDCardStatusEventHandler;
 					_DLiveXEvents_SDCardStatusEventHandler value2 = (_DLiveXEvents_SDCardStatusEventHandler)Delegate.Combine(sDCardStatusEventHandler2, value);
-					sDCardStatusEventHandler = Interlocked.CompareExchange(ref this.ci, value2, sDCardStatusEventHandler2);
+					sDCardStatusEventHandler = Interlocked.CompareExchange(ref this.SDCardStatusEvent, value2, sDCardStatusEventHandler2);
 				}
 				while ((object)sDCardStatusEventHandler != (object)sDCardStatusEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler = this.ci;
+				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler = this.SDCardStatusEvent;
 				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler2;
 				do
 				{
 					sDCardStatusEventHandler2 = sDCardStatusEventHandler;
 					_DLiveXEvents_SDCardStatusEventHandler value2 = (_DLiveXEvents_SDCardStatusEventHandler)Delegate.Remove(sDCardStatusEventHandler2, value);
-					sDCardStatusEventHandler = Interlocked.CompareExchange(ref this.ci, value2, sDCardStatusEventHandler2);
+					sDCardStatusEventHandler = Interlocked.CompareExchange(ref this.SDCardStatusEvent, value2, sDCardStatusEventHandler2);
 				}
 				while ((object)sDCardStatusEventHandler != (object)sDCardStatusEventHandler2);
 			}
@@ -532,25 +532,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler = this.cj;
+				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler = this.WirelessScanInfoEvent;
 				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler2;
 				do
 				{
 					wirelessScanInfoEventHandler2 = wirelessScanInfoEventHandler;
 					_DLiveXEvents_WirelessScanInfoEventHandler value2 = (_DLiveXEvents_WirelessScanInfoEventHandler)Delegate.Combine(wirelessScanInfoEventHandler2, value);
-					wirelessScanInfoEventHandler = Interlocked.CompareExchange(ref this.cj, value2, wirelessScanInfoEventHandler2);
+					wirelessScanInfoEventHandler = Interlocked.CompareExchange(ref this.WirelessScanInfoEvent, value2, wirelessScanInfoEventHandler2);
 				}
 				while ((object)wirelessScanInfoEventHandler != (object)wirelessScanInfoEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler = this.cj;
+				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler = this.WirelessScanInfoEvent;
 				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler2;
 				do
 				{
 					wirelessScanInfoEventHandler2 = wirelessScanInfoEventHandler;
 					_DLiveXEvents_WirelessScanInfoEventHandler value2 = (_DLiveXEvents_WirelessScanInfoEventHandler)Delegate.Remove(wirelessScanInfoEventHandler2, value);
-					wirelessScanInfoEventHandler = Interlocked.CompareExchange(ref this.cj, value2, wirelessScanInfoEventHandler2);
+					wirelessScanInfoEventHandler = Interlocked.CompareExchange(ref this.WirelessScanInfoEvent, value2, wirelessScanInfoEventHandler2);
 				}
 				while ((object)wirelessScanInfoEventHandler != (object)wirelessScanInfoEventHandler2);
 			}
@@ -564,25 +564,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler = this.ck;
+				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler = this.MouseEnterEventEvent;
 				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler2;
 				do
 				{
 					mouseEnterEventHandler2 = mouseEnterEventHandler;
 					_DLiveXEvents_MouseEnterEventHandler value2 = (_DLiveXEvents_MouseEnterEventHandler)Delegate.Combine(mouseEnterEventHandler2, value);
-					mouseEnterEventHandler = Interlocked.CompareExchange(ref this.ck, value2, mouseEnterEventHandler2);
+					mouseEnterEventHandler = Interlocked.CompareExchange(ref this.MouseEnterEventEvent, value2, mouseEnterEventHandler2);
 				}
 				while ((object)mouseEnterEventHandler != (object)mouseEnterEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler = this.ck;
+				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler = this.MouseEnterEventEvent;
 				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler2;
 				do
 				{
 					mouseEnterEventHandler2 = mouseEnterEventHandler;
 					_DLiveXEvents_MouseEnterEventHandler value2 = (_DLiveXEvents_MouseEnterEventHandler)Delegate.Remove(mouseEnterEventHandler2, value);
-					mouseEnterEventHandler = Interlocked.CompareExchange(ref this.ck, value2, mouseEnterEventHandler2);
+					mouseEnterEventHandler = Interlocked.CompareExchange(ref this.MouseEnterEventEvent, value2, mouseEnterEventHandler2);
 				}
 				while ((object)mouseEnterEventHandler != (object)mouseEnterEventHandler2);
 			}
@@ -596,25 +596,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler = this.cl;
+				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler = this.MouseLeaveEventEvent;
 				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler2;
 				do
 				{
 					mouseLeaveEventHandler2 = mouseLeaveEventHandler;
 					_DLiveXEvents_MouseLeaveEventHandler value2 = (_DLiveXEvents_MouseLeaveEventHandler)Delegate.Combine(mouseLeaveEventHandler2, value);
-					mouseLeaveEventHandler = Interlocked.CompareExchange(ref this.cl, value2, mouseLeaveEventHandler2);
+					mouseLeaveEventHandler = Interlocked.CompareExchange(ref this.MouseLeaveEventEvent, value2, mouseLeaveEventHandler2);
 				}
 				while ((object)mouseLeaveEventHandler != (object)mouseLeaveEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler = this.cl;
+				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler = this.MouseLeaveEventEvent;
 				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler2;
 				do
 				{
 					mouseLeaveEventHandler2 = mouseLeaveEventHandler;
 					_DLiveXEvents_MouseLeaveEventHandler value2 = (_DLiveXEvents_MouseLeaveEventHandler)Delegate.Remove(mouseLeaveEventHandler2, value);
-					mouseLeaveEventHandler = Interlocked.CompareExchange(ref this.cl, value2, mouseLeaveEventHandler2);
+					mouseLeaveEventHandler = Interlocked.CompareExchange(ref this.MouseLeaveEventEvent, value2, mouseLeaveEventHandler2);
 				}
 				while ((object)mouseLeaveEventHandler != (object)mouseLeaveEventHandler2);
 			}
@@ -627,25 +627,25 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler = this.cm;
+				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler = this.DeviceSignalStatusEvent;
 				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler2;
 				do
 				{
 					deviceSignalStatusEventHandler2 = deviceSignalStatusEventHandler;
 					_DLiveXEvents_DeviceSignalStatusEventHandler value2 = (_DLiveXEvents_DeviceSignalStatusEventHandler)Delegate.Combine(deviceSignalStatusEventHandler2, value);
-					deviceSignalStatusEventHandler = Interlocked.CompareExchange(ref this.cm, value2, deviceSignalStatusEventHandler2);
+					deviceSignalStatusEventHandler = Interlocked.CompareExchange(ref this.DeviceSignalStatusEvent, value2, deviceSignalStatusEventHandler2);
 				}
 				while ((object)deviceSignalStatusEventHandler != (object)deviceSignalStatusEventHandler2);
 			}
 			remove
 			{
-				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler = this.cm;
+				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler = this.DeviceSignalStatusEvent;
 				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler2;
 				do
 				{
 					deviceSignalStatusEventHandler2 = deviceSignalStatusEventHandler;
 					_DLiveXEvents_DeviceSignalStatusEventHandler value2 = (_DLiveXEvents_DeviceSignalStatusEventHandler)Delegate.Remove(deviceSignalStatusEventHandler2, value);
-					deviceSignalStatusEventHandler = Interlocked.CompareExchange(ref this.cm, value2, deviceSignalStatusEventHandler2);
+					deviceSignalStatusEventHandler = Interlocked.CompareExchange(ref this.DeviceSignalStatusEvent, value2, deviceSignalStatusEventHandler2);
 				}
 				while ((object)deviceSignalStatusEventHandler != (object)deviceSignalStatusEventHandler2);
 			}

@@ -28,6 +28,97 @@ namespace AxLIVEXLib
         private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
+        /// The backing fields of the control's events, one per event, named after it. The event's
+        /// accessors write them and the RaiseOn methods read them.
+        /// </summary>
+        private _DLiveXEvents_IOMonitorActiveChangeEventHandler IOMonitorActiveChangeEvent;
+        private _DLiveXEvents_ScheduleActiveChangeEventHandler ScheduleActiveChangeEvent;
+        private _DLiveXEvents_CamMotionStatusEventHandler CamMotionStatusEvent;
+        private _DLiveXEvents_v82OutPinStatusUpdateEventHandler v82OutPinStatusUpdateEvent;
+        private _DLiveXEvents_v82InPinStatusUpdateEventHandler v82InPinStatusUpdateEvent;
+        private _DLiveXEvents_V82InPinDisableUpdateEventHandler V82InPinDisableUpdateEvent;
+        private _DLiveXEvents_V82OutPinDisableUpdateEventHandler V82OutPinDisableUpdateEvent;
+        private _DLiveXEvents_v82CamMonitorEventHandler v82CamMonitorEvent;
+        private _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler v82GUIWindowSizeUpdateEvent;
+        private _DLiveXEvents_v82ExtraEventEventHandler v82ExtraEventEvent;
+        private _DLiveXEvents_v82ImgDefogStatusEventHandler v82ImgDefogStatusEvent;
+        private _DLiveXEvents_v82ImgStabilizerStatusEventHandler v82ImgStabilizerStatusEvent;
+        private _DLiveXEvents_ChangeVideoCodecStatusEventHandler ChangeVideoCodecStatusEvent;
+        private _DLiveXEvents_ChangeVideoResolutionStatusEventHandler ChangeVideoResolutionStatusEvent;
+        private _DLiveXEvents_GPSDataEventHandler GPSDataEvent;
+        private _DLiveXEvents_GPSConvertDataEventHandler GPSConvertDataEvent;
+        private _DLiveXEvents_WeigandDataEventHandler WeigandDataEvent;
+        private _DLiveXEvents_v82CurrentImageSizeEventHandler v82CurrentImageSizeEvent;
+        private _DLiveXEvents_v82SVRCfgChangedEventHandler v82SVRCfgChangedEvent;
+        private _DLiveXEvents_OpenGoogleMapEventHandler OpenGoogleMapEvent;
+        private _DLiveXEvents_GPSData2EventHandler GPSData2Event;
+        private _DLiveXEvents_v82IntruderEventHandler v82IntruderEvent;
+        private _DLiveXEvents_v82ObjectLostEventHandler v82ObjectLostEvent;
+        private _DLiveXEvents_v82SuspiciousEventHandler v82SuspiciousEvent;
+        private _DLiveXEvents_OutControlTimeEventHandler OutControlTimeEvent;
+        private _DLiveXEvents_OnPTZTimeEventHandler OnPTZTimeEvent;
+        private _DLiveXEvents_OnSensorAlarmEventHandler OnSensorAlarmEvent;
+        private _DLiveXEvents_OnReleasePTZEventHandler OnReleasePTZEvent;
+        private _DLiveXEvents_OnAudioErrorEventHandler OnAudioErrorEvent;
+        private System.EventHandler OnCntConnectEvent;
+        private System.EventHandler OnServerCloseEvent;
+        private System.EventHandler OnLoginFailEvent;
+        private System.EventHandler OnChangeCamOKEvent;
+        private System.EventHandler OnMotionEvent;
+        private _DLiveXEvents_OnGetPictureEventHandler OnGetPictureEvent;
+        private _DLiveXEvents_OnSvrCamMotionEventHandler OnSvrCamMotionEvent;
+        private _DLiveXEvents_OnIOEventEventHandler OnIOEventEvent;
+        private _DLiveXEvents_CountDownEventHandler CountDownEvent;
+        private _DLiveXEvents_TooManyUsersEventHandler TooManyUsersEvent;
+        private System.EventHandler OnGuestTimeOutEvent;
+        private _DLiveXEvents_OnInvalidVersionEventHandler OnInvalidVersionEvent;
+        private System.EventHandler UpdateHTMLTitleEvent;
+        private _DLiveXEvents_DataCallbackEventHandler DataCallbackEvent;
+        private System.EventHandler NetworkSettingChangeEvent;
+        private System.EventHandler CFDiskFullEvent;
+        private _DLiveXEvents_CompressDataCallbackEventHandler CompressDataCallbackEvent;
+        private _DLiveXEvents_SvrTypeEventHandler SvrTypeEventEvent;
+        private _DLiveXEvents_SvrNotSupportEventHandler SvrNotSupportEvent;
+        private _DLiveXEvents_OutputPinStatusChangeEventHandler OutputPinStatusChangeEvent;
+        private _DLiveXEvents_InputPinActiveChangeEventHandler InputPinActiveChangeEvent;
+        private _DLiveXEvents_OutputPinActiveChangeEventHandler OutputPinActiveChangeEvent;
+        private _DLiveXEvents_CamRecordStatusChangeEventHandler CamRecordStatusChangeEvent;
+        private _DLiveXEvents_GPSDataStoreInDeviceEventHandler GPSDataStoreInDeviceEvent;
+        private _DLiveXEvents_ZigbeeInfoEventHandler ZigbeeInfoEvent;
+        private _DLiveXEvents_ITBoxInfoEventHandler ITBoxInfoEvent;
+        private _DLiveXEvents_CounterInfoEventHandler CounterInfoEvent;
+        private _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler ZigbeeDataStoreInDeviceEvent;
+        private _DLiveXEvents_RecvRS485DataEventHandler RecvRS485DataEvent;
+        private _DLiveXEvents_MouseLButtonDownEventHandler MouseLButtonDownEvent;
+        private _DLiveXEvents_MouseLButtonUpEventHandler MouseLButtonUpEvent;
+        private _DLiveXEvents_MouseRButtonUpEventHandler MouseRButtonUpEvent;
+        private _DLiveXEvents_MouseRButtonDownEventHandler MouseRButtonDownEvent;
+        private _DLiveXEvents_MouseDownEventHandler MouseDownEventEvent;
+        private _DLiveXEvents_OCXMouseMoveEventHandler OCXMouseMoveEvent;
+        private _DLiveXEvents_MouseLButtonDblClkEventHandler MouseLButtonDblClkEvent;
+        private _DLiveXEvents_MouseRButtonDblClkEventHandler MouseRButtonDblClkEvent;
+        private _DLiveXEvents_WirelessScanFinishEventHandler WirelessScanFinishEvent;
+        private _DLiveXEvents_SDCardStatusEventHandler SDCardStatusEvent;
+        private _DLiveXEvents_WirelessScanInfoEventHandler WirelessScanInfoEvent;
+        private _DLiveXEvents_MouseEnterEventHandler MouseEnterEventEvent;
+        private _DLiveXEvents_MouseLeaveEventHandler MouseLeaveEventEvent;
+        private _DLiveXEvents_DeviceSignalStatusEventHandler DeviceSignalStatusEvent;
+        private _DLiveXEvents_AudioDecodeDataEventHandler AudioDecodeDataEvent;
+        private System.EventHandler OnChangeCamErrEvent;
+        private System.EventHandler OnConnectEvent;
+        private System.EventHandler OnDisconnectEvent;
+        private System.EventHandler OnLButtonDownEvent;
+        private System.EventHandler OnLoginOKEvent;
+        private System.EventHandler OnPlayEvent;
+        private System.EventHandler OnPlayErrorEvent;
+        private System.EventHandler OnStopErrorEvent;
+        private System.EventHandler OnThreadExitEvent;
+        private System.EventHandler OnRButtonDownEvent;
+        private System.EventHandler OnVideoLostEvent;
+        private System.EventHandler OnCameraNotReadyEvent;
+        private System.EventHandler OnDBClickEvent;
+
+        /// <summary>
         /// The string passed to the base must stay equal to the Clsid attribute above. AxHost uses
         /// it to create the COM control, so the two must name the same class.
         /// </summary>
@@ -494,37 +585,37 @@ namespace AxLIVEXLib
         /// This is the only event with its own handler type. All the others use System.EventHandler
         /// and carry no data beyond EventArgs.
         /// </summary>
-        public event _DLiveXEvents_AudioDecodeDataEventHandler AudioDecodeData;
+        public event _DLiveXEvents_AudioDecodeDataEventHandler AudioDecodeData { add { AudioDecodeDataEvent += value; } remove { AudioDecodeDataEvent -= value; } }
 
         /// <summary>
         /// DefaultEvent names this event, so double-clicking the control in the designer creates a
         /// handler for it.
         /// </summary>
-        public event System.EventHandler OnChangeCamErr;
+        public event System.EventHandler OnChangeCamErr { add { OnChangeCamErrEvent += value; } remove { OnChangeCamErrEvent -= value; } }
 
-        public event System.EventHandler OnConnect;
+        public event System.EventHandler OnConnect { add { OnConnectEvent += value; } remove { OnConnectEvent -= value; } }
 
-        public event System.EventHandler OnDisconnect;
+        public event System.EventHandler OnDisconnect { add { OnDisconnectEvent += value; } remove { OnDisconnectEvent -= value; } }
 
-        public event System.EventHandler OnLButtonDown;
+        public event System.EventHandler OnLButtonDown { add { OnLButtonDownEvent += value; } remove { OnLButtonDownEvent -= value; } }
 
-        public event System.EventHandler OnLoginOK;
+        public event System.EventHandler OnLoginOK { add { OnLoginOKEvent += value; } remove { OnLoginOKEvent -= value; } }
 
-        public event System.EventHandler OnPlay;
+        public event System.EventHandler OnPlay { add { OnPlayEvent += value; } remove { OnPlayEvent -= value; } }
 
-        public event System.EventHandler OnPlayError;
+        public event System.EventHandler OnPlayError { add { OnPlayErrorEvent += value; } remove { OnPlayErrorEvent -= value; } }
 
-        public event System.EventHandler OnStopError;
+        public event System.EventHandler OnStopError { add { OnStopErrorEvent += value; } remove { OnStopErrorEvent -= value; } }
 
-        public event System.EventHandler OnThreadExit;
+        public event System.EventHandler OnThreadExit { add { OnThreadExitEvent += value; } remove { OnThreadExitEvent -= value; } }
 
-        public event System.EventHandler OnRButtonDown;
+        public event System.EventHandler OnRButtonDown { add { OnRButtonDownEvent += value; } remove { OnRButtonDownEvent -= value; } }
 
-        public event System.EventHandler OnVideoLost;
+        public event System.EventHandler OnVideoLost { add { OnVideoLostEvent += value; } remove { OnVideoLostEvent -= value; } }
 
-        public event System.EventHandler OnCameraNotReady;
+        public event System.EventHandler OnCameraNotReady { add { OnCameraNotReadyEvent += value; } remove { OnCameraNotReadyEvent -= value; } }
 
-        public event System.EventHandler OnDBClick;
+        public event System.EventHandler OnDBClick { add { OnDBClickEvent += value; } remove { OnDBClickEvent -= value; } }
     }
 }
 #pragma warning restore 1591

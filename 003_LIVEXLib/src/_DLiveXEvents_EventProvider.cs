@@ -4428,6 +4428,26 @@ namespace LIVEXLib {
         }
         
         /// <summary>
+        /// Unadvises every helper still connected and releases the connection point, so the control
+        /// holds no sink of this provider afterwards. Failures are ignored, as on teardown.
+        /// </summary>
+        public void Finalize() {
+            lock (this) {
+                if ((m_ConnectionPoint == null)) return;
+                try {
+                    foreach (LIVEXLib._DLiveXEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (System.Exception) {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+        
+        /// <summary>
         /// Runs Finalize directly, then SuppressFinalize keeps the garbage collector from calling
         /// the finalizer a second time.
         /// </summary>
