@@ -28,6 +28,7 @@ namespace LIVEXLib
         {
             BackColor = Color.Black;
             ForeColor = Color.White;
+            AutoScreenSize = true;
         }
 
         public string IpAddress { get; set; }

@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using AxLIVEXLib;
 using CameraViewer.UI;
 using Xunit;
@@ -25,23 +26,33 @@ internal sealed class RunningApp : IDisposable
     public const string LogFile = @"c:\cameraviewer.log";
     public const string Pictures = @"c:\pictures_cc\";
     private static readonly string ConfigFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-    private static readonly string ShippedConfig = File.ReadAllText(ConfigFile);
+    private static readonly XElement ShippedSettings = XDocument.Load(typeof(RunningApp).Assembly.GetManifestResourceStream("App.config")).Root.Element("appSettings");
+    private static readonly XDocument TestConfig = XDocument.Load(ConfigFile);
 
     private readonly Thread _ui;
+    public readonly ImageServer Images = new ImageServer();
     public FrmMain Form;
     public string DialogTitle, DialogPrompt, DialogDefault;
 
     private RunningApp(string clusterId, IDictionary<string, string> settings)
     {
-        File.WriteAllText(ConfigFile, ShippedConfig);
-        var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-        foreach (var setting in settings)
+        File.Delete(LogFile);
+        foreach (var file in Directory.GetFiles(Environment.CurrentDirectory).Where(f => Path.GetFileName(f).StartsWith(Pictures)))
+            File.Delete(file);
+        var config = new XDocument(TestConfig);
+        config.Root.Element("appSettings").ReplaceWith(ShippedSettings);
+        settings["ImageServer"] = Images.Url;
+        foreach (var add in config.Root.Element("appSettings").Elements("add"))
         {
-            config.AppSettings.Settings.Remove(setting.Key);
-            config.AppSettings.Settings.Add(setting.Key, setting.Value);
+            string value;
+            if (settings.TryGetValue((string)add.Attribute("key"), out value))
+                add.SetAttributeValue("value", value);
         }
-        config.Save(ConfigurationSaveMode.Modified);
-        ConfigurationManager.RefreshSection("appSettings");
+        config.Save(ConfigFile);
+        // Mono reads the settings once per process; a new configuration system reads them again,
+        // as the program's own start does.
+        var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+        system.SetValue(null, Activator.CreateInstance(system.GetValue(null).GetType(), true));
 
         var shown = new ManualResetEvent(false);
         _ui = new Thread(() =>
@@ -111,16 +122,17 @@ internal sealed class RunningApp : IDisposable
         return Get<AxLiveX>(name);
     }
 
-    /// <summary>A left button press or release on a control, as the mouse gives it.</summary>
-    public void Mouse(Control control, bool down)
+    /// <summary>Calls a control's protected event method, as a user's input does.</summary>
+    public void Raise(Control control, string method, EventArgs e)
     {
-        var handler = typeof(Control).GetMethod(down ? "OnMouseDown" : "OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic);
-        Ui(() => handler.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, 30, 0) }));
+        var handler = typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null);
+        Ui(() => handler.Invoke(control, new object[] { e }));
     }
 
+    /// <summary>A left button press (down) or release on a camera view.</summary>
     public void Click(string view, bool down)
     {
-        Mouse((Control)View(view).GetOcx(), down);
+        Raise((Control)View(view).GetOcx(), down ? "OnMouseDown" : "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 20, 30, 0));
     }
 
     /// <summary>A key press as the form's command-key processing gets it; true means swallowed.</summary>
@@ -158,6 +170,18 @@ internal sealed class RunningApp : IDisposable
         }
     }
 
+    /// <summary>Sends a datagram and waits until the listener has handled it.</summary>
+    public void Handle(string datagram)
+    {
+        Send(datagram);
+        Assert.Equal("pong" + Get<string>("_clusterId"), Exchange("ping" + Get<string>("_clusterId")));
+    }
+
+    public static string Log()
+    {
+        return File.Exists(LogFile) ? File.ReadAllText(LogFile) : "";
+    }
+
     /// <summary>Waits until the condition, read on the UI thread, holds.</summary>
     public bool WaitFor(Func<bool> condition, int milliseconds = 10000)
     {
@@ -187,6 +211,7 @@ internal sealed class RunningApp : IDisposable
             Thread.Sleep(300);
             udp.Close();
         }
+        Images.Dispose();
     }
 }
 
