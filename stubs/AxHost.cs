@@ -17,7 +17,6 @@ namespace System.Windows.Forms
             this.clsid = new Guid(clsid);
         }
 
-        [Browsable(false)]
         public State OcxState { get; set; }
 
         public void BeginInit()
