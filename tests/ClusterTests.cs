@@ -89,6 +89,11 @@ public class ClusterTests
             // Main's camera is the CamIndexMain one again, so later lots no longer go to the big view.
             app.Handle("A_12;5;8000");
             Assert.False(app.Ui(() => app.Get<PictureBox>("pbDCBig").Visible));
+
+            // Preview5's camera index 5 is no marker for the enlarged view either.
+            app.Click("Preview5", false);
+            app.Handle("A_12;5;7001");
+            Assert.True(app.Ui(() => app.View("Main").Visible && !app.Get<PictureBox>("pbDCBig").Visible));
         }
     }
 
@@ -154,6 +159,9 @@ public class ClusterTests
             var preview5 = app.View("Preview5");
             var panel = app.Get<Panel>("pnlPreview5");
             var click = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+            app.Raise(panel, "OnMouseUp", click);
+            Assert.True(app.Ui(() => !thumbnail.Visible && preview5.Visible));
+
             app.Handle("A_12;5;7001");
             Assert.True(app.WaitFor(() => !thumbnail.Visible, 5000));
             app.Raise(panel, "OnMouseUp", click);
@@ -181,6 +189,22 @@ public class ClusterTests
             Assert.Contains("Exception: The remote server returned an error: (500)", log);
             Assert.Contains("InnerException: ", log);
             Assert.Contains("at CameraViewer.UI.FrmMain.DownloadImage", log);
+        }
+        using (var app = RunningApp.Start())
+        {
+            // With a folder in the log file's place the log can't be written, and the sweep goes on.
+            Directory.CreateDirectory(RunningApp.LogFile);
+            try
+            {
+                app.Images.Fail("7001");
+                app.Images.Add("7002", Color.Red);
+                app.Handle("ping12");
+                Assert.True(app.WaitFor(() => Swept(app, "7002")));
+            }
+            finally
+            {
+                Directory.Delete(RunningApp.LogFile);
+            }
         }
     }
 }

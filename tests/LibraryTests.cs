@@ -35,6 +35,10 @@ public class LibraryTests
             Press(control, "OnMouseDown");
             Press(control, "OnMouseUp");
             Assert.Equal(new[] { 5, 6 }, new[] { downs, ups });
+
+            ((IDisposable)provider).Dispose();
+            Press(control, "OnMouseUp");
+            Assert.Equal(6, ups);
         }
     }
 

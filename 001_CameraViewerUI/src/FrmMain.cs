@@ -33,14 +33,15 @@ namespace CameraViewer.UI
         private string _clusterId;
         private readonly ConcurrentDictionary<string, byte[]> _images;
         private bool _formClosed;
-        private long _rangeStart;
-        private long _rangeEnd;
+        private long _rangeStart = long.MinValue;
+        private long _rangeEnd = long.MaxValue;
         private const string _fileLocation = "c:\\pictures_cc\\";
-        private string lastlotnr;
+        private string lastlotnr = "";
 
         private IPEndPoint _udpEndPoint;
         private UdpClient _udpClient;
         private int _activeClock = 1;
+        private const int _enlargedClock = int.MinValue;
 
         public FrmMain()
         {
@@ -53,7 +54,7 @@ namespace CameraViewer.UI
             if (!string.IsNullOrEmpty(_dcAllowedRangeSetting))
             {
                 // The expected format is "start-end", for example "7001-8000", giving an inclusive
-                // range of 7001..8000. Non-numeric parts open the range fully.
+                // range of 7001..8000. Non-numeric parts or any other form open the range fully.
                 var range = _dcAllowedRangeSetting.Split('-');
                 if (range.Length == 2)
                 {
@@ -270,18 +271,22 @@ namespace CameraViewer.UI
                     {
                         // Image.FromFile keeps the file open for as long as the image lives.
                         var image = Image.FromFile(file);
+                        var previousImage = pbDCImages.Image;
                         pbDCImages.Image = image;
                         pbDCImages.Visible = true;
                         pbDCImages.SizeMode = PictureBoxSizeMode.StretchImage;
 
-                        // A value of 4 is set when the thumbnail is clicked to enlarge it, so the
+                        // _enlargedClock is set when the thumbnail is clicked to enlarge it, so the
                         // big view follows the new lot as well.
-                        if (_activeClock == 4)
+                        if (_activeClock == _enlargedClock)
                         {
                             Main.Visible = false;
                             pbDCBig.Visible = true;
                             pbDCBig.Image = image;
                         }
+
+                        if (previousImage != null)
+                            previousImage.Dispose();
 
                         int i;
                         switch (i = _dcClockNumber)
@@ -604,11 +609,11 @@ namespace CameraViewer.UI
         {
             Invoke((MethodInvoker)(() =>
             {
-                if (!File.Exists(@"c:\cameraviewer.log"))
-                    File.Create(@"c:\cameraviewer.log").Dispose();
-
                 try
                 {
+                    if (!File.Exists(@"c:\cameraviewer.log"))
+                        File.Create(@"c:\cameraviewer.log").Dispose();
+
                     if (File.Exists(@"c:\cameraviewer.log"))
                     {
                         using (StreamWriter w = File.AppendText(@"c:\cameraviewer.log"))
@@ -659,8 +664,8 @@ namespace CameraViewer.UI
             pbDCBig.Image = pbDCImages.Image;
             Main.Visible = false;
             lblMain.Visible = false;
-            // A value of 4 makes ShowImage also update the enlarged view.
-            _activeClock = 4;
+            // _enlargedClock makes ShowImage also update the enlarged view.
+            _activeClock = _enlargedClock;
         }
     }
 }

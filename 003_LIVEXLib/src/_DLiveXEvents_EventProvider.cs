@@ -4431,7 +4431,7 @@ namespace LIVEXLib {
         /// Unadvises every helper still connected and releases the connection point, so the control
         /// holds no sink of this provider afterwards. Failures are ignored, as on teardown.
         /// </summary>
-        public void Finalize() {
+        private void Cleanup() {
             lock (this) {
                 if ((m_ConnectionPoint == null)) return;
                 try {
@@ -4448,11 +4448,18 @@ namespace LIVEXLib {
         }
         
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize keeps the garbage collector from calling
-        /// the finalizer a second time.
+        /// Cleans up a provider that was never disposed.
+        /// </summary>
+        ~_DLiveXEvents_EventProvider() {
+            Cleanup();
+        }
+        
+        /// <summary>
+        /// Runs the finalizer's cleanup directly, then SuppressFinalize keeps the garbage collector
+        /// from running it a second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
