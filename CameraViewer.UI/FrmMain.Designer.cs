@@ -52,7 +52,7 @@ namespace CameraViewer.UI
             this.lblPreview5 = new System.Windows.Forms.Label();
             this.Preview5 = new AxLIVEXLib.AxLiveX();
             this.pbDCImages = new System.Windows.Forms.PictureBox();
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.tmrKOAActive = new System.Windows.Forms.Timer(this.components);
             this.tblCameras.SuspendLayout();
             this.pnlMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbDCBig)).BeginInit();
@@ -332,10 +332,10 @@ namespace CameraViewer.UI
             this.pbDCImages.TabStop = false;
             this.pbDCImages.Click += new System.EventHandler(this.pbDCImages_Click);
             // 
-            // timer1
+            // tmrKOAActive
             // 
-            this.timer1.Interval = 3000;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.tmrKOAActive.Interval = 3000;
+            this.tmrKOAActive.Tick += new System.EventHandler(this.tmrKOAActive_Tick);
             // 
             // FrmMain
             // 
@@ -350,7 +350,7 @@ namespace CameraViewer.UI
             this.MinimumSize = new System.Drawing.Size(977, 760);
             this.Name = "FrmMain";
             this.Text = "Jalravex - CameraView";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FrmMain_Load);
             this.tblCameras.ResumeLayout(false);
             this.pnlMain.ResumeLayout(false);
             this.pnlMain.PerformLayout();
@@ -399,7 +399,7 @@ namespace CameraViewer.UI
         private AxLIVEXLib.AxLiveX Preview5;
         private System.Windows.Forms.PictureBox pbDCImages;
         private System.Windows.Forms.Panel pnlKOAActive;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer tmrKOAActive;
         private System.Windows.Forms.PictureBox pbDCBig;
     }
 }

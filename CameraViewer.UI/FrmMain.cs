@@ -22,7 +22,7 @@ namespace CameraViewer.UI
         private readonly string _useHotKeysSetting = ConfigurationManager.AppSettings["UseHotKeys"];
         private readonly string _dcClockNumberSetting = ConfigurationManager.AppSettings["DCClock"];
         private readonly string _clusterIdSetting = ConfigurationManager.AppSettings["ClusterId"];
-        private readonly string _imageServerIdSetting = ConfigurationManager.AppSettings["ImageServer"];
+        private readonly string _imageServerSetting = ConfigurationManager.AppSettings["ImageServer"];
         private readonly string _defaultImageExtension = ConfigurationManager.AppSettings["DefaultImageExtension"];
         private readonly string _dcAllowedRangeSetting = ConfigurationManager.AppSettings["DCAllowedRange"];
         private readonly string _defaultClockSetting = ConfigurationManager.AppSettings["CamIndexMain"];
@@ -117,9 +117,9 @@ namespace CameraViewer.UI
                     {
                         // The reply goes to the sending host on port 6001, while listening stays
                         // on port 6000.
-                        var broadcastEndPoint = new IPEndPoint(_udpEndPoint.Address, 6001);
+                        var pongEndPoint = new IPEndPoint(_udpEndPoint.Address, 6001);
                         var sendBytes = Encoding.ASCII.GetBytes("pong" + _clusterId);
-                        udpClient.Connect(broadcastEndPoint);
+                        udpClient.Connect(pongEndPoint);
                         udpClient.Send(sendBytes, sendBytes.Length);
                     }
                     catch (Exception ex)
@@ -133,7 +133,7 @@ namespace CameraViewer.UI
                     // Stopping and restarting the 3000 ms timer keeps the indicator green while
                     // matching pings keep arriving; the tick turns it red again after 3 s of
                     // silence.
-                    timer1.Stop();
+                    tmrKOAActive.Stop();
 
                     // The flag is never cleared, so the download sweep runs at most once per run
                     // of the program.
@@ -158,7 +158,7 @@ namespace CameraViewer.UI
                         });
                     }
 
-                    timer1.Start();
+                    tmrKOAActive.Start();
                 }));
 
             }
@@ -233,7 +233,7 @@ namespace CameraViewer.UI
             // The parts are joined as they are, with no separator added, so ImageServer must end
             // with its own separator. Lot 7042 with extension ".jpg" gives <ImageServer>7042.jpg
             // and the local file c:\pictures_cc\7042.jpg.
-            var imageUri = _imageServerIdSetting + lotNr + _defaultImageExtension;
+            var imageUri = _imageServerSetting + lotNr + _defaultImageExtension;
 
             using (var webClient = new WebClient())
             {
@@ -288,13 +288,7 @@ namespace CameraViewer.UI
                         if (previousImage != null)
                             previousImage.Dispose();
 
-                        int i;
-                        switch (i = _dcClockNumber)
-                        {
-                            default:
-                                Preview5.Visible = false;
-                                break;
-                        }
+                        Preview5.Visible = false;
                     }
                     catch (Exception ex)
                     {
@@ -304,7 +298,7 @@ namespace CameraViewer.UI
             }));
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmMain_Load(object sender, EventArgs e)
         {
             if (!bool.TryParse(_useHotKeysSetting, out _useHotKeys)) _useHotKeys = false;
             if (!int.TryParse(_dcClockNumberSetting, out _dcClockNumber)) _dcClockNumber = 0;
@@ -361,9 +355,9 @@ namespace CameraViewer.UI
             }
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void tmrKOAActive_Tick(object sender, EventArgs e)
         {
-            timer1.Stop();
+            tmrKOAActive.Stop();
 
             Invoke((MethodInvoker)(() =>
             {
