@@ -17,39 +17,39 @@ namespace AxLIVEXLib
 				// delegate, and publish it only if the field still holds the delegate that was
 				// read. If another thread changed it in between, CompareExchange returns that
 				// newer value and the loop retries from it, so no concurrent subscription is lost.
-				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler = this.GPSDataStoreInDeviceEvent;
-				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler2;
+				_DLiveXEvents_GPSDataStoreInDeviceEventHandler handler = this.GPSDataStoreInDeviceEvent;
+				_DLiveXEvents_GPSDataStoreInDeviceEventHandler snapshot;
 				do
 				{
-					gPSDataStoreInDeviceEventHandler2 = gPSDataStoreInDeviceEventHandler;
+					snapshot = handler;
 					// Delegates are immutable, so Combine returns a new invocation list and the
 					// current one is never changed in place. Combining with a null field returns
 					// just the new handler. Subscribing the same handler twice adds it twice, so
 					// it is called twice per event.
-					_DLiveXEvents_GPSDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_GPSDataStoreInDeviceEventHandler)Delegate.Combine(gPSDataStoreInDeviceEventHandler2, value);
+					_DLiveXEvents_GPSDataStoreInDeviceEventHandler combined = (_DLiveXEvents_GPSDataStoreInDeviceEventHandler)Delegate.Combine(snapshot, value);
 					// The value returned is the field as it was before the call. It equals the
 					// snapshot only when the swap took effect.
-					gPSDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.GPSDataStoreInDeviceEvent, value2, gPSDataStoreInDeviceEventHandler2);
+					handler = Interlocked.CompareExchange(ref this.GPSDataStoreInDeviceEvent, combined, snapshot);
 				}
-				while ((object)gPSDataStoreInDeviceEventHandler != (object)gPSDataStoreInDeviceEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
 				// Unsubscription uses the same compare-and-swap retry loop as add, so a concurrent
 				// add or remove on this event is never overwritten.
-				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler = this.GPSDataStoreInDeviceEvent;
-				_DLiveXEvents_GPSDataStoreInDeviceEventHandler gPSDataStoreInDeviceEventHandler2;
+				_DLiveXEvents_GPSDataStoreInDeviceEventHandler handler = this.GPSDataStoreInDeviceEvent;
+				_DLiveXEvents_GPSDataStoreInDeviceEventHandler snapshot;
 				do
 				{
-					gPSDataStoreInDeviceEventHandler2 = gPSDataStoreInDeviceEventHandler;
+					snapshot = handler;
 					// Remove takes out the last matching occurrence of the handler only. If the
 					// handler is not subscribed, the list comes back unchanged and the swap still
 					// succeeds. Removing the last handler leaves the field null, which is how "no
 					// subscribers" is represented.
-					_DLiveXEvents_GPSDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_GPSDataStoreInDeviceEventHandler)Delegate.Remove(gPSDataStoreInDeviceEventHandler2, value);
-					gPSDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.GPSDataStoreInDeviceEvent, value2, gPSDataStoreInDeviceEventHandler2);
+					_DLiveXEvents_GPSDataStoreInDeviceEventHandler remaining = (_DLiveXEvents_GPSDataStoreInDeviceEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.GPSDataStoreInDeviceEvent, remaining, snapshot);
 				}
-				while ((object)gPSDataStoreInDeviceEventHandler != (object)gPSDataStoreInDeviceEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -61,27 +61,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler = this.ZigbeeInfoEvent;
-				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler2;
+				_DLiveXEvents_ZigbeeInfoEventHandler handler = this.ZigbeeInfoEvent;
+				_DLiveXEvents_ZigbeeInfoEventHandler snapshot;
 				do
 				{
-					zigbeeInfoEventHandler2 = zigbeeInfoEventHandler;
-					_DLiveXEvents_ZigbeeInfoEventHandler value2 = (_DLiveXEvents_ZigbeeInfoEventHandler)Delegate.Combine(zigbeeInfoEventHandler2, value);
-					zigbeeInfoEventHandler = Interlocked.CompareExchange(ref this.ZigbeeInfoEvent, value2, zigbeeInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_ZigbeeInfoEventHandler combined = (_DLiveXEvents_ZigbeeInfoEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.ZigbeeInfoEvent, combined, snapshot);
 				}
-				while ((object)zigbeeInfoEventHandler != (object)zigbeeInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler = this.ZigbeeInfoEvent;
-				_DLiveXEvents_ZigbeeInfoEventHandler zigbeeInfoEventHandler2;
+				_DLiveXEvents_ZigbeeInfoEventHandler handler = this.ZigbeeInfoEvent;
+				_DLiveXEvents_ZigbeeInfoEventHandler snapshot;
 				do
 				{
-					zigbeeInfoEventHandler2 = zigbeeInfoEventHandler;
-					_DLiveXEvents_ZigbeeInfoEventHandler value2 = (_DLiveXEvents_ZigbeeInfoEventHandler)Delegate.Remove(zigbeeInfoEventHandler2, value);
-					zigbeeInfoEventHandler = Interlocked.CompareExchange(ref this.ZigbeeInfoEvent, value2, zigbeeInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_ZigbeeInfoEventHandler remaining = (_DLiveXEvents_ZigbeeInfoEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.ZigbeeInfoEvent, remaining, snapshot);
 				}
-				while ((object)zigbeeInfoEventHandler != (object)zigbeeInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -93,27 +93,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler = this.ITBoxInfoEvent;
-				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler2;
+				_DLiveXEvents_ITBoxInfoEventHandler handler = this.ITBoxInfoEvent;
+				_DLiveXEvents_ITBoxInfoEventHandler snapshot;
 				do
 				{
-					iTBoxInfoEventHandler2 = iTBoxInfoEventHandler;
-					_DLiveXEvents_ITBoxInfoEventHandler value2 = (_DLiveXEvents_ITBoxInfoEventHandler)Delegate.Combine(iTBoxInfoEventHandler2, value);
-					iTBoxInfoEventHandler = Interlocked.CompareExchange(ref this.ITBoxInfoEvent, value2, iTBoxInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_ITBoxInfoEventHandler combined = (_DLiveXEvents_ITBoxInfoEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.ITBoxInfoEvent, combined, snapshot);
 				}
-				while ((object)iTBoxInfoEventHandler != (object)iTBoxInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler = this.ITBoxInfoEvent;
-				_DLiveXEvents_ITBoxInfoEventHandler iTBoxInfoEventHandler2;
+				_DLiveXEvents_ITBoxInfoEventHandler handler = this.ITBoxInfoEvent;
+				_DLiveXEvents_ITBoxInfoEventHandler snapshot;
 				do
 				{
-					iTBoxInfoEventHandler2 = iTBoxInfoEventHandler;
-					_DLiveXEvents_ITBoxInfoEventHandler value2 = (_DLiveXEvents_ITBoxInfoEventHandler)Delegate.Remove(iTBoxInfoEventHandler2, value);
-					iTBoxInfoEventHandler = Interlocked.CompareExchange(ref this.ITBoxInfoEvent, value2, iTBoxInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_ITBoxInfoEventHandler remaining = (_DLiveXEvents_ITBoxInfoEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.ITBoxInfoEvent, remaining, snapshot);
 				}
-				while ((object)iTBoxInfoEventHandler != (object)iTBoxInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -125,27 +125,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler = this.CounterInfoEvent;
-				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler2;
+				_DLiveXEvents_CounterInfoEventHandler handler = this.CounterInfoEvent;
+				_DLiveXEvents_CounterInfoEventHandler snapshot;
 				do
 				{
-					counterInfoEventHandler2 = counterInfoEventHandler;
-					_DLiveXEvents_CounterInfoEventHandler value2 = (_DLiveXEvents_CounterInfoEventHandler)Delegate.Combine(counterInfoEventHandler2, value);
-					counterInfoEventHandler = Interlocked.CompareExchange(ref this.CounterInfoEvent, value2, counterInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_CounterInfoEventHandler combined = (_DLiveXEvents_CounterInfoEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.CounterInfoEvent, combined, snapshot);
 				}
-				while ((object)counterInfoEventHandler != (object)counterInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler = this.CounterInfoEvent;
-				_DLiveXEvents_CounterInfoEventHandler counterInfoEventHandler2;
+				_DLiveXEvents_CounterInfoEventHandler handler = this.CounterInfoEvent;
+				_DLiveXEvents_CounterInfoEventHandler snapshot;
 				do
 				{
-					counterInfoEventHandler2 = counterInfoEventHandler;
-					_DLiveXEvents_CounterInfoEventHandler value2 = (_DLiveXEvents_CounterInfoEventHandler)Delegate.Remove(counterInfoEventHandler2, value);
-					counterInfoEventHandler = Interlocked.CompareExchange(ref this.CounterInfoEvent, value2, counterInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_CounterInfoEventHandler remaining = (_DLiveXEvents_CounterInfoEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.CounterInfoEvent, remaining, snapshot);
 				}
-				while ((object)counterInfoEventHandler != (object)counterInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -157,27 +157,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler = this.ZigbeeDataStoreInDeviceEvent;
-				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler2;
+				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler = this.ZigbeeDataStoreInDeviceEvent;
+				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler snapshot;
 				do
 				{
-					zigbeeDataStoreInDeviceEventHandler2 = zigbeeDataStoreInDeviceEventHandler;
-					_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler)Delegate.Combine(zigbeeDataStoreInDeviceEventHandler2, value);
-					zigbeeDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.ZigbeeDataStoreInDeviceEvent, value2, zigbeeDataStoreInDeviceEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler combined = (_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.ZigbeeDataStoreInDeviceEvent, combined, snapshot);
 				}
-				while ((object)zigbeeDataStoreInDeviceEventHandler != (object)zigbeeDataStoreInDeviceEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler = this.ZigbeeDataStoreInDeviceEvent;
-				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler zigbeeDataStoreInDeviceEventHandler2;
+				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler = this.ZigbeeDataStoreInDeviceEvent;
+				_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler snapshot;
 				do
 				{
-					zigbeeDataStoreInDeviceEventHandler2 = zigbeeDataStoreInDeviceEventHandler;
-					_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler value2 = (_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler)Delegate.Remove(zigbeeDataStoreInDeviceEventHandler2, value);
-					zigbeeDataStoreInDeviceEventHandler = Interlocked.CompareExchange(ref this.ZigbeeDataStoreInDeviceEvent, value2, zigbeeDataStoreInDeviceEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler remaining = (_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.ZigbeeDataStoreInDeviceEvent, remaining, snapshot);
 				}
-				while ((object)zigbeeDataStoreInDeviceEventHandler != (object)zigbeeDataStoreInDeviceEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -189,27 +189,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler = this.RecvRS485DataEvent;
-				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler2;
+				_DLiveXEvents_RecvRS485DataEventHandler handler = this.RecvRS485DataEvent;
+				_DLiveXEvents_RecvRS485DataEventHandler snapshot;
 				do
 				{
-					recvRS485DataEventHandler2 = recvRS485DataEventHandler;
-					_DLiveXEvents_RecvRS485DataEventHandler value2 = (_DLiveXEvents_RecvRS485DataEventHandler)Delegate.Combine(recvRS485DataEventHandler2, value);
-					recvRS485DataEventHandler = Interlocked.CompareExchange(ref this.RecvRS485DataEvent, value2, recvRS485DataEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_RecvRS485DataEventHandler combined = (_DLiveXEvents_RecvRS485DataEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.RecvRS485DataEvent, combined, snapshot);
 				}
-				while ((object)recvRS485DataEventHandler != (object)recvRS485DataEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler = this.RecvRS485DataEvent;
-				_DLiveXEvents_RecvRS485DataEventHandler recvRS485DataEventHandler2;
+				_DLiveXEvents_RecvRS485DataEventHandler handler = this.RecvRS485DataEvent;
+				_DLiveXEvents_RecvRS485DataEventHandler snapshot;
 				do
 				{
-					recvRS485DataEventHandler2 = recvRS485DataEventHandler;
-					_DLiveXEvents_RecvRS485DataEventHandler value2 = (_DLiveXEvents_RecvRS485DataEventHandler)Delegate.Remove(recvRS485DataEventHandler2, value);
-					recvRS485DataEventHandler = Interlocked.CompareExchange(ref this.RecvRS485DataEvent, value2, recvRS485DataEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_RecvRS485DataEventHandler remaining = (_DLiveXEvents_RecvRS485DataEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.RecvRS485DataEvent, remaining, snapshot);
 				}
-				while ((object)recvRS485DataEventHandler != (object)recvRS485DataEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -221,27 +221,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler = this.MouseLButtonDownEvent;
-				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler2;
+				_DLiveXEvents_MouseLButtonDownEventHandler handler = this.MouseLButtonDownEvent;
+				_DLiveXEvents_MouseLButtonDownEventHandler snapshot;
 				do
 				{
-					mouseLButtonDownEventHandler2 = mouseLButtonDownEventHandler;
-					_DLiveXEvents_MouseLButtonDownEventHandler value2 = (_DLiveXEvents_MouseLButtonDownEventHandler)Delegate.Combine(mouseLButtonDownEventHandler2, value);
-					mouseLButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDownEvent, value2, mouseLButtonDownEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLButtonDownEventHandler combined = (_DLiveXEvents_MouseLButtonDownEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLButtonDownEvent, combined, snapshot);
 				}
-				while ((object)mouseLButtonDownEventHandler != (object)mouseLButtonDownEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler = this.MouseLButtonDownEvent;
-				_DLiveXEvents_MouseLButtonDownEventHandler mouseLButtonDownEventHandler2;
+				_DLiveXEvents_MouseLButtonDownEventHandler handler = this.MouseLButtonDownEvent;
+				_DLiveXEvents_MouseLButtonDownEventHandler snapshot;
 				do
 				{
-					mouseLButtonDownEventHandler2 = mouseLButtonDownEventHandler;
-					_DLiveXEvents_MouseLButtonDownEventHandler value2 = (_DLiveXEvents_MouseLButtonDownEventHandler)Delegate.Remove(mouseLButtonDownEventHandler2, value);
-					mouseLButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDownEvent, value2, mouseLButtonDownEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLButtonDownEventHandler remaining = (_DLiveXEvents_MouseLButtonDownEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLButtonDownEvent, remaining, snapshot);
 				}
-				while ((object)mouseLButtonDownEventHandler != (object)mouseLButtonDownEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -252,27 +252,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler = this.MouseLButtonUpEvent;
-				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler2;
+				_DLiveXEvents_MouseLButtonUpEventHandler handler = this.MouseLButtonUpEvent;
+				_DLiveXEvents_MouseLButtonUpEventHandler snapshot;
 				do
 				{
-					mouseLButtonUpEventHandler2 = mouseLButtonUpEventHandler;
-					_DLiveXEvents_MouseLButtonUpEventHandler value2 = (_DLiveXEvents_MouseLButtonUpEventHandler)Delegate.Combine(mouseLButtonUpEventHandler2, value);
-					mouseLButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonUpEvent, value2, mouseLButtonUpEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLButtonUpEventHandler combined = (_DLiveXEvents_MouseLButtonUpEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLButtonUpEvent, combined, snapshot);
 				}
-				while ((object)mouseLButtonUpEventHandler != (object)mouseLButtonUpEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler = this.MouseLButtonUpEvent;
-				_DLiveXEvents_MouseLButtonUpEventHandler mouseLButtonUpEventHandler2;
+				_DLiveXEvents_MouseLButtonUpEventHandler handler = this.MouseLButtonUpEvent;
+				_DLiveXEvents_MouseLButtonUpEventHandler snapshot;
 				do
 				{
-					mouseLButtonUpEventHandler2 = mouseLButtonUpEventHandler;
-					_DLiveXEvents_MouseLButtonUpEventHandler value2 = (_DLiveXEvents_MouseLButtonUpEventHandler)Delegate.Remove(mouseLButtonUpEventHandler2, value);
-					mouseLButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonUpEvent, value2, mouseLButtonUpEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLButtonUpEventHandler remaining = (_DLiveXEvents_MouseLButtonUpEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLButtonUpEvent, remaining, snapshot);
 				}
-				while ((object)mouseLButtonUpEventHandler != (object)mouseLButtonUpEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -283,27 +283,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler = this.MouseRButtonUpEvent;
-				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler2;
+				_DLiveXEvents_MouseRButtonUpEventHandler handler = this.MouseRButtonUpEvent;
+				_DLiveXEvents_MouseRButtonUpEventHandler snapshot;
 				do
 				{
-					mouseRButtonUpEventHandler2 = mouseRButtonUpEventHandler;
-					_DLiveXEvents_MouseRButtonUpEventHandler value2 = (_DLiveXEvents_MouseRButtonUpEventHandler)Delegate.Combine(mouseRButtonUpEventHandler2, value);
-					mouseRButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonUpEvent, value2, mouseRButtonUpEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseRButtonUpEventHandler combined = (_DLiveXEvents_MouseRButtonUpEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseRButtonUpEvent, combined, snapshot);
 				}
-				while ((object)mouseRButtonUpEventHandler != (object)mouseRButtonUpEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler = this.MouseRButtonUpEvent;
-				_DLiveXEvents_MouseRButtonUpEventHandler mouseRButtonUpEventHandler2;
+				_DLiveXEvents_MouseRButtonUpEventHandler handler = this.MouseRButtonUpEvent;
+				_DLiveXEvents_MouseRButtonUpEventHandler snapshot;
 				do
 				{
-					mouseRButtonUpEventHandler2 = mouseRButtonUpEventHandler;
-					_DLiveXEvents_MouseRButtonUpEventHandler value2 = (_DLiveXEvents_MouseRButtonUpEventHandler)Delegate.Remove(mouseRButtonUpEventHandler2, value);
-					mouseRButtonUpEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonUpEvent, value2, mouseRButtonUpEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseRButtonUpEventHandler remaining = (_DLiveXEvents_MouseRButtonUpEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseRButtonUpEvent, remaining, snapshot);
 				}
-				while ((object)mouseRButtonUpEventHandler != (object)mouseRButtonUpEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -314,27 +314,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler = this.MouseRButtonDownEvent;
-				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler2;
+				_DLiveXEvents_MouseRButtonDownEventHandler handler = this.MouseRButtonDownEvent;
+				_DLiveXEvents_MouseRButtonDownEventHandler snapshot;
 				do
 				{
-					mouseRButtonDownEventHandler2 = mouseRButtonDownEventHandler;
-					_DLiveXEvents_MouseRButtonDownEventHandler value2 = (_DLiveXEvents_MouseRButtonDownEventHandler)Delegate.Combine(mouseRButtonDownEventHandler2, value);
-					mouseRButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDownEvent, value2, mouseRButtonDownEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseRButtonDownEventHandler combined = (_DLiveXEvents_MouseRButtonDownEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseRButtonDownEvent, combined, snapshot);
 				}
-				while ((object)mouseRButtonDownEventHandler != (object)mouseRButtonDownEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler = this.MouseRButtonDownEvent;
-				_DLiveXEvents_MouseRButtonDownEventHandler mouseRButtonDownEventHandler2;
+				_DLiveXEvents_MouseRButtonDownEventHandler handler = this.MouseRButtonDownEvent;
+				_DLiveXEvents_MouseRButtonDownEventHandler snapshot;
 				do
 				{
-					mouseRButtonDownEventHandler2 = mouseRButtonDownEventHandler;
-					_DLiveXEvents_MouseRButtonDownEventHandler value2 = (_DLiveXEvents_MouseRButtonDownEventHandler)Delegate.Remove(mouseRButtonDownEventHandler2, value);
-					mouseRButtonDownEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDownEvent, value2, mouseRButtonDownEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseRButtonDownEventHandler remaining = (_DLiveXEvents_MouseRButtonDownEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseRButtonDownEvent, remaining, snapshot);
 				}
-				while ((object)mouseRButtonDownEventHandler != (object)mouseRButtonDownEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -346,27 +346,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler = this.MouseDownEventEvent;
-				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler2;
+				_DLiveXEvents_MouseDownEventHandler handler = this.MouseDownEventEvent;
+				_DLiveXEvents_MouseDownEventHandler snapshot;
 				do
 				{
-					mouseDownEventHandler2 = mouseDownEventHandler;
-					_DLiveXEvents_MouseDownEventHandler value2 = (_DLiveXEvents_MouseDownEventHandler)Delegate.Combine(mouseDownEventHandler2, value);
-					mouseDownEventHandler = Interlocked.CompareExchange(ref this.MouseDownEventEvent, value2, mouseDownEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseDownEventHandler combined = (_DLiveXEvents_MouseDownEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseDownEventEvent, combined, snapshot);
 				}
-				while ((object)mouseDownEventHandler != (object)mouseDownEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler = this.MouseDownEventEvent;
-				_DLiveXEvents_MouseDownEventHandler mouseDownEventHandler2;
+				_DLiveXEvents_MouseDownEventHandler handler = this.MouseDownEventEvent;
+				_DLiveXEvents_MouseDownEventHandler snapshot;
 				do
 				{
-					mouseDownEventHandler2 = mouseDownEventHandler;
-					_DLiveXEvents_MouseDownEventHandler value2 = (_DLiveXEvents_MouseDownEventHandler)Delegate.Remove(mouseDownEventHandler2, value);
-					mouseDownEventHandler = Interlocked.CompareExchange(ref this.MouseDownEventEvent, value2, mouseDownEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseDownEventHandler remaining = (_DLiveXEvents_MouseDownEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseDownEventEvent, remaining, snapshot);
 				}
-				while ((object)mouseDownEventHandler != (object)mouseDownEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -377,27 +377,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler = this.OCXMouseMoveEvent;
-				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler2;
+				_DLiveXEvents_OCXMouseMoveEventHandler handler = this.OCXMouseMoveEvent;
+				_DLiveXEvents_OCXMouseMoveEventHandler snapshot;
 				do
 				{
-					oCXMouseMoveEventHandler2 = oCXMouseMoveEventHandler;
-					_DLiveXEvents_OCXMouseMoveEventHandler value2 = (_DLiveXEvents_OCXMouseMoveEventHandler)Delegate.Combine(oCXMouseMoveEventHandler2, value);
-					oCXMouseMoveEventHandler = Interlocked.CompareExchange(ref this.OCXMouseMoveEvent, value2, oCXMouseMoveEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_OCXMouseMoveEventHandler combined = (_DLiveXEvents_OCXMouseMoveEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.OCXMouseMoveEvent, combined, snapshot);
 				}
-				while ((object)oCXMouseMoveEventHandler != (object)oCXMouseMoveEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler = this.OCXMouseMoveEvent;
-				_DLiveXEvents_OCXMouseMoveEventHandler oCXMouseMoveEventHandler2;
+				_DLiveXEvents_OCXMouseMoveEventHandler handler = this.OCXMouseMoveEvent;
+				_DLiveXEvents_OCXMouseMoveEventHandler snapshot;
 				do
 				{
-					oCXMouseMoveEventHandler2 = oCXMouseMoveEventHandler;
-					_DLiveXEvents_OCXMouseMoveEventHandler value2 = (_DLiveXEvents_OCXMouseMoveEventHandler)Delegate.Remove(oCXMouseMoveEventHandler2, value);
-					oCXMouseMoveEventHandler = Interlocked.CompareExchange(ref this.OCXMouseMoveEvent, value2, oCXMouseMoveEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_OCXMouseMoveEventHandler remaining = (_DLiveXEvents_OCXMouseMoveEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.OCXMouseMoveEvent, remaining, snapshot);
 				}
-				while ((object)oCXMouseMoveEventHandler != (object)oCXMouseMoveEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -408,27 +408,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler = this.MouseLButtonDblClkEvent;
-				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler2;
+				_DLiveXEvents_MouseLButtonDblClkEventHandler handler = this.MouseLButtonDblClkEvent;
+				_DLiveXEvents_MouseLButtonDblClkEventHandler snapshot;
 				do
 				{
-					mouseLButtonDblClkEventHandler2 = mouseLButtonDblClkEventHandler;
-					_DLiveXEvents_MouseLButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseLButtonDblClkEventHandler)Delegate.Combine(mouseLButtonDblClkEventHandler2, value);
-					mouseLButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDblClkEvent, value2, mouseLButtonDblClkEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLButtonDblClkEventHandler combined = (_DLiveXEvents_MouseLButtonDblClkEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLButtonDblClkEvent, combined, snapshot);
 				}
-				while ((object)mouseLButtonDblClkEventHandler != (object)mouseLButtonDblClkEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler = this.MouseLButtonDblClkEvent;
-				_DLiveXEvents_MouseLButtonDblClkEventHandler mouseLButtonDblClkEventHandler2;
+				_DLiveXEvents_MouseLButtonDblClkEventHandler handler = this.MouseLButtonDblClkEvent;
+				_DLiveXEvents_MouseLButtonDblClkEventHandler snapshot;
 				do
 				{
-					mouseLButtonDblClkEventHandler2 = mouseLButtonDblClkEventHandler;
-					_DLiveXEvents_MouseLButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseLButtonDblClkEventHandler)Delegate.Remove(mouseLButtonDblClkEventHandler2, value);
-					mouseLButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseLButtonDblClkEvent, value2, mouseLButtonDblClkEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLButtonDblClkEventHandler remaining = (_DLiveXEvents_MouseLButtonDblClkEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLButtonDblClkEvent, remaining, snapshot);
 				}
-				while ((object)mouseLButtonDblClkEventHandler != (object)mouseLButtonDblClkEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -439,27 +439,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler = this.MouseRButtonDblClkEvent;
-				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler2;
+				_DLiveXEvents_MouseRButtonDblClkEventHandler handler = this.MouseRButtonDblClkEvent;
+				_DLiveXEvents_MouseRButtonDblClkEventHandler snapshot;
 				do
 				{
-					mouseRButtonDblClkEventHandler2 = mouseRButtonDblClkEventHandler;
-					_DLiveXEvents_MouseRButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseRButtonDblClkEventHandler)Delegate.Combine(mouseRButtonDblClkEventHandler2, value);
-					mouseRButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDblClkEvent, value2, mouseRButtonDblClkEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseRButtonDblClkEventHandler combined = (_DLiveXEvents_MouseRButtonDblClkEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseRButtonDblClkEvent, combined, snapshot);
 				}
-				while ((object)mouseRButtonDblClkEventHandler != (object)mouseRButtonDblClkEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler = this.MouseRButtonDblClkEvent;
-				_DLiveXEvents_MouseRButtonDblClkEventHandler mouseRButtonDblClkEventHandler2;
+				_DLiveXEvents_MouseRButtonDblClkEventHandler handler = this.MouseRButtonDblClkEvent;
+				_DLiveXEvents_MouseRButtonDblClkEventHandler snapshot;
 				do
 				{
-					mouseRButtonDblClkEventHandler2 = mouseRButtonDblClkEventHandler;
-					_DLiveXEvents_MouseRButtonDblClkEventHandler value2 = (_DLiveXEvents_MouseRButtonDblClkEventHandler)Delegate.Remove(mouseRButtonDblClkEventHandler2, value);
-					mouseRButtonDblClkEventHandler = Interlocked.CompareExchange(ref this.MouseRButtonDblClkEvent, value2, mouseRButtonDblClkEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseRButtonDblClkEventHandler remaining = (_DLiveXEvents_MouseRButtonDblClkEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseRButtonDblClkEvent, remaining, snapshot);
 				}
-				while ((object)mouseRButtonDblClkEventHandler != (object)mouseRButtonDblClkEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -470,27 +470,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler = this.WirelessScanFinishEvent;
-				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler2;
+				_DLiveXEvents_WirelessScanFinishEventHandler handler = this.WirelessScanFinishEvent;
+				_DLiveXEvents_WirelessScanFinishEventHandler snapshot;
 				do
 				{
-					wirelessScanFinishEventHandler2 = wirelessScanFinishEventHandler;
-					_DLiveXEvents_WirelessScanFinishEventHandler value2 = (_DLiveXEvents_WirelessScanFinishEventHandler)Delegate.Combine(wirelessScanFinishEventHandler2, value);
-					wirelessScanFinishEventHandler = Interlocked.CompareExchange(ref this.WirelessScanFinishEvent, value2, wirelessScanFinishEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_WirelessScanFinishEventHandler combined = (_DLiveXEvents_WirelessScanFinishEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.WirelessScanFinishEvent, combined, snapshot);
 				}
-				while ((object)wirelessScanFinishEventHandler != (object)wirelessScanFinishEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler = this.WirelessScanFinishEvent;
-				_DLiveXEvents_WirelessScanFinishEventHandler wirelessScanFinishEventHandler2;
+				_DLiveXEvents_WirelessScanFinishEventHandler handler = this.WirelessScanFinishEvent;
+				_DLiveXEvents_WirelessScanFinishEventHandler snapshot;
 				do
 				{
-					wirelessScanFinishEventHandler2 = wirelessScanFinishEventHandler;
-					_DLiveXEvents_WirelessScanFinishEventHandler value2 = (_DLiveXEvents_WirelessScanFinishEventHandler)Delegate.Remove(wirelessScanFinishEventHandler2, value);
-					wirelessScanFinishEventHandler = Interlocked.CompareExchange(ref this.WirelessScanFinishEvent, value2, wirelessScanFinishEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_WirelessScanFinishEventHandler remaining = (_DLiveXEvents_WirelessScanFinishEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.WirelessScanFinishEvent, remaining, snapshot);
 				}
-				while ((object)wirelessScanFinishEventHandler != (object)wirelessScanFinishEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -501,27 +501,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler = this.SDCardStatusEvent;
-				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler2;
+				_DLiveXEvents_SDCardStatusEventHandler handler = this.SDCardStatusEvent;
+				_DLiveXEvents_SDCardStatusEventHandler snapshot;
 				do
 				{
-					sDCardStatusEventHandler2 = sDCardStatusEventHandler;
-					_DLiveXEvents_SDCardStatusEventHandler value2 = (_DLiveXEvents_SDCardStatusEventHandler)Delegate.Combine(sDCardStatusEventHandler2, value);
-					sDCardStatusEventHandler = Interlocked.CompareExchange(ref this.SDCardStatusEvent, value2, sDCardStatusEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_SDCardStatusEventHandler combined = (_DLiveXEvents_SDCardStatusEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.SDCardStatusEvent, combined, snapshot);
 				}
-				while ((object)sDCardStatusEventHandler != (object)sDCardStatusEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler = this.SDCardStatusEvent;
-				_DLiveXEvents_SDCardStatusEventHandler sDCardStatusEventHandler2;
+				_DLiveXEvents_SDCardStatusEventHandler handler = this.SDCardStatusEvent;
+				_DLiveXEvents_SDCardStatusEventHandler snapshot;
 				do
 				{
-					sDCardStatusEventHandler2 = sDCardStatusEventHandler;
-					_DLiveXEvents_SDCardStatusEventHandler value2 = (_DLiveXEvents_SDCardStatusEventHandler)Delegate.Remove(sDCardStatusEventHandler2, value);
-					sDCardStatusEventHandler = Interlocked.CompareExchange(ref this.SDCardStatusEvent, value2, sDCardStatusEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_SDCardStatusEventHandler remaining = (_DLiveXEvents_SDCardStatusEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.SDCardStatusEvent, remaining, snapshot);
 				}
-				while ((object)sDCardStatusEventHandler != (object)sDCardStatusEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -532,27 +532,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler = this.WirelessScanInfoEvent;
-				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler2;
+				_DLiveXEvents_WirelessScanInfoEventHandler handler = this.WirelessScanInfoEvent;
+				_DLiveXEvents_WirelessScanInfoEventHandler snapshot;
 				do
 				{
-					wirelessScanInfoEventHandler2 = wirelessScanInfoEventHandler;
-					_DLiveXEvents_WirelessScanInfoEventHandler value2 = (_DLiveXEvents_WirelessScanInfoEventHandler)Delegate.Combine(wirelessScanInfoEventHandler2, value);
-					wirelessScanInfoEventHandler = Interlocked.CompareExchange(ref this.WirelessScanInfoEvent, value2, wirelessScanInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_WirelessScanInfoEventHandler combined = (_DLiveXEvents_WirelessScanInfoEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.WirelessScanInfoEvent, combined, snapshot);
 				}
-				while ((object)wirelessScanInfoEventHandler != (object)wirelessScanInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler = this.WirelessScanInfoEvent;
-				_DLiveXEvents_WirelessScanInfoEventHandler wirelessScanInfoEventHandler2;
+				_DLiveXEvents_WirelessScanInfoEventHandler handler = this.WirelessScanInfoEvent;
+				_DLiveXEvents_WirelessScanInfoEventHandler snapshot;
 				do
 				{
-					wirelessScanInfoEventHandler2 = wirelessScanInfoEventHandler;
-					_DLiveXEvents_WirelessScanInfoEventHandler value2 = (_DLiveXEvents_WirelessScanInfoEventHandler)Delegate.Remove(wirelessScanInfoEventHandler2, value);
-					wirelessScanInfoEventHandler = Interlocked.CompareExchange(ref this.WirelessScanInfoEvent, value2, wirelessScanInfoEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_WirelessScanInfoEventHandler remaining = (_DLiveXEvents_WirelessScanInfoEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.WirelessScanInfoEvent, remaining, snapshot);
 				}
-				while ((object)wirelessScanInfoEventHandler != (object)wirelessScanInfoEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -564,27 +564,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler = this.MouseEnterEventEvent;
-				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler2;
+				_DLiveXEvents_MouseEnterEventHandler handler = this.MouseEnterEventEvent;
+				_DLiveXEvents_MouseEnterEventHandler snapshot;
 				do
 				{
-					mouseEnterEventHandler2 = mouseEnterEventHandler;
-					_DLiveXEvents_MouseEnterEventHandler value2 = (_DLiveXEvents_MouseEnterEventHandler)Delegate.Combine(mouseEnterEventHandler2, value);
-					mouseEnterEventHandler = Interlocked.CompareExchange(ref this.MouseEnterEventEvent, value2, mouseEnterEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseEnterEventHandler combined = (_DLiveXEvents_MouseEnterEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseEnterEventEvent, combined, snapshot);
 				}
-				while ((object)mouseEnterEventHandler != (object)mouseEnterEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler = this.MouseEnterEventEvent;
-				_DLiveXEvents_MouseEnterEventHandler mouseEnterEventHandler2;
+				_DLiveXEvents_MouseEnterEventHandler handler = this.MouseEnterEventEvent;
+				_DLiveXEvents_MouseEnterEventHandler snapshot;
 				do
 				{
-					mouseEnterEventHandler2 = mouseEnterEventHandler;
-					_DLiveXEvents_MouseEnterEventHandler value2 = (_DLiveXEvents_MouseEnterEventHandler)Delegate.Remove(mouseEnterEventHandler2, value);
-					mouseEnterEventHandler = Interlocked.CompareExchange(ref this.MouseEnterEventEvent, value2, mouseEnterEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseEnterEventHandler remaining = (_DLiveXEvents_MouseEnterEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseEnterEventEvent, remaining, snapshot);
 				}
-				while ((object)mouseEnterEventHandler != (object)mouseEnterEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -596,27 +596,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler = this.MouseLeaveEventEvent;
-				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler2;
+				_DLiveXEvents_MouseLeaveEventHandler handler = this.MouseLeaveEventEvent;
+				_DLiveXEvents_MouseLeaveEventHandler snapshot;
 				do
 				{
-					mouseLeaveEventHandler2 = mouseLeaveEventHandler;
-					_DLiveXEvents_MouseLeaveEventHandler value2 = (_DLiveXEvents_MouseLeaveEventHandler)Delegate.Combine(mouseLeaveEventHandler2, value);
-					mouseLeaveEventHandler = Interlocked.CompareExchange(ref this.MouseLeaveEventEvent, value2, mouseLeaveEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLeaveEventHandler combined = (_DLiveXEvents_MouseLeaveEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLeaveEventEvent, combined, snapshot);
 				}
-				while ((object)mouseLeaveEventHandler != (object)mouseLeaveEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler = this.MouseLeaveEventEvent;
-				_DLiveXEvents_MouseLeaveEventHandler mouseLeaveEventHandler2;
+				_DLiveXEvents_MouseLeaveEventHandler handler = this.MouseLeaveEventEvent;
+				_DLiveXEvents_MouseLeaveEventHandler snapshot;
 				do
 				{
-					mouseLeaveEventHandler2 = mouseLeaveEventHandler;
-					_DLiveXEvents_MouseLeaveEventHandler value2 = (_DLiveXEvents_MouseLeaveEventHandler)Delegate.Remove(mouseLeaveEventHandler2, value);
-					mouseLeaveEventHandler = Interlocked.CompareExchange(ref this.MouseLeaveEventEvent, value2, mouseLeaveEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_MouseLeaveEventHandler remaining = (_DLiveXEvents_MouseLeaveEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.MouseLeaveEventEvent, remaining, snapshot);
 				}
-				while ((object)mouseLeaveEventHandler != (object)mouseLeaveEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 
@@ -627,27 +627,27 @@ namespace AxLIVEXLib
 		{
 			add
 			{
-				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler = this.DeviceSignalStatusEvent;
-				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler2;
+				_DLiveXEvents_DeviceSignalStatusEventHandler handler = this.DeviceSignalStatusEvent;
+				_DLiveXEvents_DeviceSignalStatusEventHandler snapshot;
 				do
 				{
-					deviceSignalStatusEventHandler2 = deviceSignalStatusEventHandler;
-					_DLiveXEvents_DeviceSignalStatusEventHandler value2 = (_DLiveXEvents_DeviceSignalStatusEventHandler)Delegate.Combine(deviceSignalStatusEventHandler2, value);
-					deviceSignalStatusEventHandler = Interlocked.CompareExchange(ref this.DeviceSignalStatusEvent, value2, deviceSignalStatusEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_DeviceSignalStatusEventHandler combined = (_DLiveXEvents_DeviceSignalStatusEventHandler)Delegate.Combine(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.DeviceSignalStatusEvent, combined, snapshot);
 				}
-				while ((object)deviceSignalStatusEventHandler != (object)deviceSignalStatusEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 			remove
 			{
-				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler = this.DeviceSignalStatusEvent;
-				_DLiveXEvents_DeviceSignalStatusEventHandler deviceSignalStatusEventHandler2;
+				_DLiveXEvents_DeviceSignalStatusEventHandler handler = this.DeviceSignalStatusEvent;
+				_DLiveXEvents_DeviceSignalStatusEventHandler snapshot;
 				do
 				{
-					deviceSignalStatusEventHandler2 = deviceSignalStatusEventHandler;
-					_DLiveXEvents_DeviceSignalStatusEventHandler value2 = (_DLiveXEvents_DeviceSignalStatusEventHandler)Delegate.Remove(deviceSignalStatusEventHandler2, value);
-					deviceSignalStatusEventHandler = Interlocked.CompareExchange(ref this.DeviceSignalStatusEvent, value2, deviceSignalStatusEventHandler2);
+					snapshot = handler;
+					_DLiveXEvents_DeviceSignalStatusEventHandler remaining = (_DLiveXEvents_DeviceSignalStatusEventHandler)Delegate.Remove(snapshot, value);
+					handler = Interlocked.CompareExchange(ref this.DeviceSignalStatusEvent, remaining, snapshot);
 				}
-				while ((object)deviceSignalStatusEventHandler != (object)deviceSignalStatusEventHandler2);
+				while ((object)handler != (object)snapshot);
 			}
 		}
 

@@ -20,27 +20,27 @@ namespace AxLIVEXLib {
                 // Read the field once to seed the loop. Every later snapshot comes from the value
                 // that CompareExchange returns, not from a new read of the field.
                 handler = this.IOMonitorActiveChangeEvent;
-                _DLiveXEvents_IOMonitorActiveChangeEventHandler tmp0;
+                _DLiveXEvents_IOMonitorActiveChangeEventHandler snapshot;
                 // The loop keeps going until the exchange sees the field unchanged since the
                 // snapshot. Under no contention it runs once.
                 do {
-                    // tmp0 is the list the new value is built from. It must be the same reference
-                    // passed as the comparand below, or the success test would not hold.
-                    tmp0 = handler;
+                    // snapshot is the list the new value is built from. It must be the same
+                    // reference passed as the comparand below, or the success test would not hold.
+                    snapshot = handler;
                     // Delegates are immutable, so Combine builds a new invocation list and leaves
-                    // tmp0 untouched. That is why retrying from a fresh snapshot needs no undo.
+                    // snapshot untouched. That is why retrying from a fresh snapshot needs no undo.
                     // Combining with a null field returns value itself, so the first subscriber
                     // needs no special case. Adding the same handler twice puts it in the list
                     // twice, and it will then run twice per notification.
-                    _DLiveXEvents_IOMonitorActiveChangeEventHandler combined = ((_DLiveXEvents_IOMonitorActiveChangeEventHandler)(System.Delegate.Combine(tmp0, value)));
+                    _DLiveXEvents_IOMonitorActiveChangeEventHandler combined = ((_DLiveXEvents_IOMonitorActiveChangeEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // CompareExchange writes the combined list only if the field still holds the
-                    // snapshot taken in tmp0, and always returns what the field held just before.
-                    // If another thread added or removed a handler after the snapshot, the write
+                    // snapshot, and always returns what the field held just before. If another
+                    // thread added or removed a handler after the snapshot, the write
                     // is skipped, the newer list comes back in handler, and the loop runs again
                     // with it. This way a concurrent subscription is never lost.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.IOMonitorActiveChangeEvent, combined, tmp0);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.IOMonitorActiveChangeEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             // Removing a handler that was never added, or removing from an empty list, leaves the
             // field unchanged and throws nothing.
@@ -49,23 +49,23 @@ namespace AxLIVEXLib {
                 // Seed the snapshot once; later passes take theirs from CompareExchange's return
                 // value.
                 handler = this.IOMonitorActiveChangeEvent;
-                _DLiveXEvents_IOMonitorActiveChangeEventHandler tmp0;
+                _DLiveXEvents_IOMonitorActiveChangeEventHandler snapshot;
                 // Same retry loop as in add. It ends only when no other thread touched the field
                 // between snapshot and write.
                 do {
-                    tmp0 = handler;
+                    snapshot = handler;
                     // Remove takes out only the last occurrence of value. A handler added twice
                     // therefore needs two removals before it stops running. If value is not in the
                     // list, the same list comes back and the exchange stores it unchanged, so
                     // unsubscribing an unknown handler does nothing. Removing the only handler
                     // yields null, which puts the field back to its empty state.
-                    _DLiveXEvents_IOMonitorActiveChangeEventHandler remaining = ((_DLiveXEvents_IOMonitorActiveChangeEventHandler)(System.Delegate.Remove(tmp0, value)));
+                    _DLiveXEvents_IOMonitorActiveChangeEventHandler remaining = ((_DLiveXEvents_IOMonitorActiveChangeEventHandler)(System.Delegate.Remove(snapshot, value)));
                     // The same compare-and-retry rule as in add applies. If the field changed
                     // since the snapshot, the removal is redone against the newer list, so a
                     // handler added meanwhile by another thread is kept.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.IOMonitorActiveChangeEvent, remaining, tmp0);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.IOMonitorActiveChangeEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -76,27 +76,27 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_ScheduleActiveChangeEventHandler handler;
                 handler = this.ScheduleActiveChangeEvent;
-                _DLiveXEvents_ScheduleActiveChangeEventHandler tmp0;
+                _DLiveXEvents_ScheduleActiveChangeEventHandler snapshot;
                 do {
-                    tmp0 = handler;
+                    snapshot = handler;
                     // A new list is built on each pass; a failed exchange simply discards it.
-                    _DLiveXEvents_ScheduleActiveChangeEventHandler combined = ((_DLiveXEvents_ScheduleActiveChangeEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ScheduleActiveChangeEvent, combined, tmp0);
+                    _DLiveXEvents_ScheduleActiveChangeEventHandler combined = ((_DLiveXEvents_ScheduleActiveChangeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ScheduleActiveChangeEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_ScheduleActiveChangeEventHandler handler;
                 handler = this.ScheduleActiveChangeEvent;
-                _DLiveXEvents_ScheduleActiveChangeEventHandler tmp0;
+                _DLiveXEvents_ScheduleActiveChangeEventHandler snapshot;
                 do {
-                    tmp0 = handler;
+                    snapshot = handler;
                     // Removes only the last matching entry; a duplicate subscription stays until
                     // removed again.
-                    _DLiveXEvents_ScheduleActiveChangeEventHandler remaining = ((_DLiveXEvents_ScheduleActiveChangeEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ScheduleActiveChangeEvent, remaining, tmp0);
+                    _DLiveXEvents_ScheduleActiveChangeEventHandler remaining = ((_DLiveXEvents_ScheduleActiveChangeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ScheduleActiveChangeEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -107,26 +107,26 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_CamMotionStatusEventHandler handler;
                 handler = this.CamMotionStatusEvent;
-                _DLiveXEvents_CamMotionStatusEventHandler tmp0;
+                _DLiveXEvents_CamMotionStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
+                    snapshot = handler;
                     // Combine with a null field yields value, so the first handler needs no
                     // special case.
-                    _DLiveXEvents_CamMotionStatusEventHandler combined = ((_DLiveXEvents_CamMotionStatusEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.CamMotionStatusEvent, combined, tmp0);
+                    _DLiveXEvents_CamMotionStatusEventHandler combined = ((_DLiveXEvents_CamMotionStatusEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CamMotionStatusEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_CamMotionStatusEventHandler handler;
                 handler = this.CamMotionStatusEvent;
-                _DLiveXEvents_CamMotionStatusEventHandler tmp0;
+                _DLiveXEvents_CamMotionStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_CamMotionStatusEventHandler remaining = ((_DLiveXEvents_CamMotionStatusEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.CamMotionStatusEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_CamMotionStatusEventHandler remaining = ((_DLiveXEvents_CamMotionStatusEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.CamMotionStatusEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -137,24 +137,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82OutPinStatusUpdateEventHandler handler;
                 handler = this.v82OutPinStatusUpdateEvent;
-                _DLiveXEvents_v82OutPinStatusUpdateEventHandler tmp0;
+                _DLiveXEvents_v82OutPinStatusUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82OutPinStatusUpdateEventHandler combined = ((_DLiveXEvents_v82OutPinStatusUpdateEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82OutPinStatusUpdateEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82OutPinStatusUpdateEventHandler combined = ((_DLiveXEvents_v82OutPinStatusUpdateEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82OutPinStatusUpdateEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82OutPinStatusUpdateEventHandler handler;
                 handler = this.v82OutPinStatusUpdateEvent;
-                _DLiveXEvents_v82OutPinStatusUpdateEventHandler tmp0;
+                _DLiveXEvents_v82OutPinStatusUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82OutPinStatusUpdateEventHandler remaining = ((_DLiveXEvents_v82OutPinStatusUpdateEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82OutPinStatusUpdateEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82OutPinStatusUpdateEventHandler remaining = ((_DLiveXEvents_v82OutPinStatusUpdateEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82OutPinStatusUpdateEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -166,24 +166,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82InPinStatusUpdateEventHandler handler;
                 handler = this.v82InPinStatusUpdateEvent;
-                _DLiveXEvents_v82InPinStatusUpdateEventHandler tmp0;
+                _DLiveXEvents_v82InPinStatusUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82InPinStatusUpdateEventHandler combined = ((_DLiveXEvents_v82InPinStatusUpdateEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82InPinStatusUpdateEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82InPinStatusUpdateEventHandler combined = ((_DLiveXEvents_v82InPinStatusUpdateEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82InPinStatusUpdateEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82InPinStatusUpdateEventHandler handler;
                 handler = this.v82InPinStatusUpdateEvent;
-                _DLiveXEvents_v82InPinStatusUpdateEventHandler tmp0;
+                _DLiveXEvents_v82InPinStatusUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82InPinStatusUpdateEventHandler remaining = ((_DLiveXEvents_v82InPinStatusUpdateEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82InPinStatusUpdateEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82InPinStatusUpdateEventHandler remaining = ((_DLiveXEvents_v82InPinStatusUpdateEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82InPinStatusUpdateEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -195,24 +195,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_V82InPinDisableUpdateEventHandler handler;
                 handler = this.V82InPinDisableUpdateEvent;
-                _DLiveXEvents_V82InPinDisableUpdateEventHandler tmp0;
+                _DLiveXEvents_V82InPinDisableUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_V82InPinDisableUpdateEventHandler combined = ((_DLiveXEvents_V82InPinDisableUpdateEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82InPinDisableUpdateEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_V82InPinDisableUpdateEventHandler combined = ((_DLiveXEvents_V82InPinDisableUpdateEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82InPinDisableUpdateEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_V82InPinDisableUpdateEventHandler handler;
                 handler = this.V82InPinDisableUpdateEvent;
-                _DLiveXEvents_V82InPinDisableUpdateEventHandler tmp0;
+                _DLiveXEvents_V82InPinDisableUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_V82InPinDisableUpdateEventHandler remaining = ((_DLiveXEvents_V82InPinDisableUpdateEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82InPinDisableUpdateEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_V82InPinDisableUpdateEventHandler remaining = ((_DLiveXEvents_V82InPinDisableUpdateEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82InPinDisableUpdateEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -223,24 +223,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_V82OutPinDisableUpdateEventHandler handler;
                 handler = this.V82OutPinDisableUpdateEvent;
-                _DLiveXEvents_V82OutPinDisableUpdateEventHandler tmp0;
+                _DLiveXEvents_V82OutPinDisableUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_V82OutPinDisableUpdateEventHandler combined = ((_DLiveXEvents_V82OutPinDisableUpdateEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82OutPinDisableUpdateEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_V82OutPinDisableUpdateEventHandler combined = ((_DLiveXEvents_V82OutPinDisableUpdateEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82OutPinDisableUpdateEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_V82OutPinDisableUpdateEventHandler handler;
                 handler = this.V82OutPinDisableUpdateEvent;
-                _DLiveXEvents_V82OutPinDisableUpdateEventHandler tmp0;
+                _DLiveXEvents_V82OutPinDisableUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_V82OutPinDisableUpdateEventHandler remaining = ((_DLiveXEvents_V82OutPinDisableUpdateEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82OutPinDisableUpdateEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_V82OutPinDisableUpdateEventHandler remaining = ((_DLiveXEvents_V82OutPinDisableUpdateEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.V82OutPinDisableUpdateEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -251,24 +251,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82CamMonitorEventHandler handler;
                 handler = this.v82CamMonitorEvent;
-                _DLiveXEvents_v82CamMonitorEventHandler tmp0;
+                _DLiveXEvents_v82CamMonitorEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82CamMonitorEventHandler combined = ((_DLiveXEvents_v82CamMonitorEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CamMonitorEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82CamMonitorEventHandler combined = ((_DLiveXEvents_v82CamMonitorEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CamMonitorEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82CamMonitorEventHandler handler;
                 handler = this.v82CamMonitorEvent;
-                _DLiveXEvents_v82CamMonitorEventHandler tmp0;
+                _DLiveXEvents_v82CamMonitorEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82CamMonitorEventHandler remaining = ((_DLiveXEvents_v82CamMonitorEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CamMonitorEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82CamMonitorEventHandler remaining = ((_DLiveXEvents_v82CamMonitorEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CamMonitorEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -279,24 +279,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler;
                 handler = this.v82GUIWindowSizeUpdateEvent;
-                _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler tmp0;
+                _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler combined = ((_DLiveXEvents_v82GUIWindowSizeUpdateEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82GUIWindowSizeUpdateEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler combined = ((_DLiveXEvents_v82GUIWindowSizeUpdateEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82GUIWindowSizeUpdateEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler;
                 handler = this.v82GUIWindowSizeUpdateEvent;
-                _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler tmp0;
+                _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler remaining = ((_DLiveXEvents_v82GUIWindowSizeUpdateEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82GUIWindowSizeUpdateEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler remaining = ((_DLiveXEvents_v82GUIWindowSizeUpdateEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82GUIWindowSizeUpdateEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -308,24 +308,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82ExtraEventEventHandler handler;
                 handler = this.v82ExtraEventEvent;
-                _DLiveXEvents_v82ExtraEventEventHandler tmp0;
+                _DLiveXEvents_v82ExtraEventEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ExtraEventEventHandler combined = ((_DLiveXEvents_v82ExtraEventEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ExtraEventEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ExtraEventEventHandler combined = ((_DLiveXEvents_v82ExtraEventEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ExtraEventEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82ExtraEventEventHandler handler;
                 handler = this.v82ExtraEventEvent;
-                _DLiveXEvents_v82ExtraEventEventHandler tmp0;
+                _DLiveXEvents_v82ExtraEventEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ExtraEventEventHandler remaining = ((_DLiveXEvents_v82ExtraEventEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ExtraEventEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ExtraEventEventHandler remaining = ((_DLiveXEvents_v82ExtraEventEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ExtraEventEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -336,24 +336,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82ImgDefogStatusEventHandler handler;
                 handler = this.v82ImgDefogStatusEvent;
-                _DLiveXEvents_v82ImgDefogStatusEventHandler tmp0;
+                _DLiveXEvents_v82ImgDefogStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ImgDefogStatusEventHandler combined = ((_DLiveXEvents_v82ImgDefogStatusEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgDefogStatusEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ImgDefogStatusEventHandler combined = ((_DLiveXEvents_v82ImgDefogStatusEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgDefogStatusEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82ImgDefogStatusEventHandler handler;
                 handler = this.v82ImgDefogStatusEvent;
-                _DLiveXEvents_v82ImgDefogStatusEventHandler tmp0;
+                _DLiveXEvents_v82ImgDefogStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ImgDefogStatusEventHandler remaining = ((_DLiveXEvents_v82ImgDefogStatusEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgDefogStatusEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ImgDefogStatusEventHandler remaining = ((_DLiveXEvents_v82ImgDefogStatusEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgDefogStatusEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -364,24 +364,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82ImgStabilizerStatusEventHandler handler;
                 handler = this.v82ImgStabilizerStatusEvent;
-                _DLiveXEvents_v82ImgStabilizerStatusEventHandler tmp0;
+                _DLiveXEvents_v82ImgStabilizerStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ImgStabilizerStatusEventHandler combined = ((_DLiveXEvents_v82ImgStabilizerStatusEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgStabilizerStatusEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ImgStabilizerStatusEventHandler combined = ((_DLiveXEvents_v82ImgStabilizerStatusEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgStabilizerStatusEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82ImgStabilizerStatusEventHandler handler;
                 handler = this.v82ImgStabilizerStatusEvent;
-                _DLiveXEvents_v82ImgStabilizerStatusEventHandler tmp0;
+                _DLiveXEvents_v82ImgStabilizerStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ImgStabilizerStatusEventHandler remaining = ((_DLiveXEvents_v82ImgStabilizerStatusEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgStabilizerStatusEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ImgStabilizerStatusEventHandler remaining = ((_DLiveXEvents_v82ImgStabilizerStatusEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ImgStabilizerStatusEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -392,24 +392,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_ChangeVideoCodecStatusEventHandler handler;
                 handler = this.ChangeVideoCodecStatusEvent;
-                _DLiveXEvents_ChangeVideoCodecStatusEventHandler tmp0;
+                _DLiveXEvents_ChangeVideoCodecStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_ChangeVideoCodecStatusEventHandler combined = ((_DLiveXEvents_ChangeVideoCodecStatusEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoCodecStatusEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_ChangeVideoCodecStatusEventHandler combined = ((_DLiveXEvents_ChangeVideoCodecStatusEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoCodecStatusEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_ChangeVideoCodecStatusEventHandler handler;
                 handler = this.ChangeVideoCodecStatusEvent;
-                _DLiveXEvents_ChangeVideoCodecStatusEventHandler tmp0;
+                _DLiveXEvents_ChangeVideoCodecStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_ChangeVideoCodecStatusEventHandler remaining = ((_DLiveXEvents_ChangeVideoCodecStatusEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoCodecStatusEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_ChangeVideoCodecStatusEventHandler remaining = ((_DLiveXEvents_ChangeVideoCodecStatusEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoCodecStatusEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -420,24 +420,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler;
                 handler = this.ChangeVideoResolutionStatusEvent;
-                _DLiveXEvents_ChangeVideoResolutionStatusEventHandler tmp0;
+                _DLiveXEvents_ChangeVideoResolutionStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_ChangeVideoResolutionStatusEventHandler combined = ((_DLiveXEvents_ChangeVideoResolutionStatusEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoResolutionStatusEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_ChangeVideoResolutionStatusEventHandler combined = ((_DLiveXEvents_ChangeVideoResolutionStatusEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoResolutionStatusEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler;
                 handler = this.ChangeVideoResolutionStatusEvent;
-                _DLiveXEvents_ChangeVideoResolutionStatusEventHandler tmp0;
+                _DLiveXEvents_ChangeVideoResolutionStatusEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_ChangeVideoResolutionStatusEventHandler remaining = ((_DLiveXEvents_ChangeVideoResolutionStatusEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoResolutionStatusEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_ChangeVideoResolutionStatusEventHandler remaining = ((_DLiveXEvents_ChangeVideoResolutionStatusEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.ChangeVideoResolutionStatusEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -449,24 +449,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_GPSDataEventHandler handler;
                 handler = this.GPSDataEvent;
-                _DLiveXEvents_GPSDataEventHandler tmp0;
+                _DLiveXEvents_GPSDataEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_GPSDataEventHandler combined = ((_DLiveXEvents_GPSDataEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSDataEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_GPSDataEventHandler combined = ((_DLiveXEvents_GPSDataEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSDataEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_GPSDataEventHandler handler;
                 handler = this.GPSDataEvent;
-                _DLiveXEvents_GPSDataEventHandler tmp0;
+                _DLiveXEvents_GPSDataEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_GPSDataEventHandler remaining = ((_DLiveXEvents_GPSDataEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSDataEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_GPSDataEventHandler remaining = ((_DLiveXEvents_GPSDataEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSDataEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -477,24 +477,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_GPSConvertDataEventHandler handler;
                 handler = this.GPSConvertDataEvent;
-                _DLiveXEvents_GPSConvertDataEventHandler tmp0;
+                _DLiveXEvents_GPSConvertDataEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_GPSConvertDataEventHandler combined = ((_DLiveXEvents_GPSConvertDataEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSConvertDataEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_GPSConvertDataEventHandler combined = ((_DLiveXEvents_GPSConvertDataEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSConvertDataEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_GPSConvertDataEventHandler handler;
                 handler = this.GPSConvertDataEvent;
-                _DLiveXEvents_GPSConvertDataEventHandler tmp0;
+                _DLiveXEvents_GPSConvertDataEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_GPSConvertDataEventHandler remaining = ((_DLiveXEvents_GPSConvertDataEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSConvertDataEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_GPSConvertDataEventHandler remaining = ((_DLiveXEvents_GPSConvertDataEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSConvertDataEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -506,24 +506,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_WeigandDataEventHandler handler;
                 handler = this.WeigandDataEvent;
-                _DLiveXEvents_WeigandDataEventHandler tmp0;
+                _DLiveXEvents_WeigandDataEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_WeigandDataEventHandler combined = ((_DLiveXEvents_WeigandDataEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.WeigandDataEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_WeigandDataEventHandler combined = ((_DLiveXEvents_WeigandDataEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.WeigandDataEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_WeigandDataEventHandler handler;
                 handler = this.WeigandDataEvent;
-                _DLiveXEvents_WeigandDataEventHandler tmp0;
+                _DLiveXEvents_WeigandDataEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_WeigandDataEventHandler remaining = ((_DLiveXEvents_WeigandDataEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.WeigandDataEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_WeigandDataEventHandler remaining = ((_DLiveXEvents_WeigandDataEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.WeigandDataEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -534,24 +534,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82CurrentImageSizeEventHandler handler;
                 handler = this.v82CurrentImageSizeEvent;
-                _DLiveXEvents_v82CurrentImageSizeEventHandler tmp0;
+                _DLiveXEvents_v82CurrentImageSizeEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82CurrentImageSizeEventHandler combined = ((_DLiveXEvents_v82CurrentImageSizeEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CurrentImageSizeEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82CurrentImageSizeEventHandler combined = ((_DLiveXEvents_v82CurrentImageSizeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CurrentImageSizeEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82CurrentImageSizeEventHandler handler;
                 handler = this.v82CurrentImageSizeEvent;
-                _DLiveXEvents_v82CurrentImageSizeEventHandler tmp0;
+                _DLiveXEvents_v82CurrentImageSizeEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82CurrentImageSizeEventHandler remaining = ((_DLiveXEvents_v82CurrentImageSizeEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CurrentImageSizeEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82CurrentImageSizeEventHandler remaining = ((_DLiveXEvents_v82CurrentImageSizeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82CurrentImageSizeEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -562,24 +562,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82SVRCfgChangedEventHandler handler;
                 handler = this.v82SVRCfgChangedEvent;
-                _DLiveXEvents_v82SVRCfgChangedEventHandler tmp0;
+                _DLiveXEvents_v82SVRCfgChangedEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82SVRCfgChangedEventHandler combined = ((_DLiveXEvents_v82SVRCfgChangedEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SVRCfgChangedEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82SVRCfgChangedEventHandler combined = ((_DLiveXEvents_v82SVRCfgChangedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SVRCfgChangedEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82SVRCfgChangedEventHandler handler;
                 handler = this.v82SVRCfgChangedEvent;
-                _DLiveXEvents_v82SVRCfgChangedEventHandler tmp0;
+                _DLiveXEvents_v82SVRCfgChangedEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82SVRCfgChangedEventHandler remaining = ((_DLiveXEvents_v82SVRCfgChangedEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SVRCfgChangedEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82SVRCfgChangedEventHandler remaining = ((_DLiveXEvents_v82SVRCfgChangedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SVRCfgChangedEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -590,24 +590,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_OpenGoogleMapEventHandler handler;
                 handler = this.OpenGoogleMapEvent;
-                _DLiveXEvents_OpenGoogleMapEventHandler tmp0;
+                _DLiveXEvents_OpenGoogleMapEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_OpenGoogleMapEventHandler combined = ((_DLiveXEvents_OpenGoogleMapEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OpenGoogleMapEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_OpenGoogleMapEventHandler combined = ((_DLiveXEvents_OpenGoogleMapEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OpenGoogleMapEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_OpenGoogleMapEventHandler handler;
                 handler = this.OpenGoogleMapEvent;
-                _DLiveXEvents_OpenGoogleMapEventHandler tmp0;
+                _DLiveXEvents_OpenGoogleMapEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_OpenGoogleMapEventHandler remaining = ((_DLiveXEvents_OpenGoogleMapEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.OpenGoogleMapEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_OpenGoogleMapEventHandler remaining = ((_DLiveXEvents_OpenGoogleMapEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OpenGoogleMapEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -618,24 +618,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_GPSData2EventHandler handler;
                 handler = this.GPSData2Event;
-                _DLiveXEvents_GPSData2EventHandler tmp0;
+                _DLiveXEvents_GPSData2EventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_GPSData2EventHandler combined = ((_DLiveXEvents_GPSData2EventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSData2Event, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_GPSData2EventHandler combined = ((_DLiveXEvents_GPSData2EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSData2Event, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_GPSData2EventHandler handler;
                 handler = this.GPSData2Event;
-                _DLiveXEvents_GPSData2EventHandler tmp0;
+                _DLiveXEvents_GPSData2EventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_GPSData2EventHandler remaining = ((_DLiveXEvents_GPSData2EventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSData2Event, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_GPSData2EventHandler remaining = ((_DLiveXEvents_GPSData2EventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GPSData2Event, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -646,24 +646,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82IntruderEventHandler handler;
                 handler = this.v82IntruderEvent;
-                _DLiveXEvents_v82IntruderEventHandler tmp0;
+                _DLiveXEvents_v82IntruderEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82IntruderEventHandler combined = ((_DLiveXEvents_v82IntruderEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82IntruderEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82IntruderEventHandler combined = ((_DLiveXEvents_v82IntruderEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82IntruderEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82IntruderEventHandler handler;
                 handler = this.v82IntruderEvent;
-                _DLiveXEvents_v82IntruderEventHandler tmp0;
+                _DLiveXEvents_v82IntruderEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82IntruderEventHandler remaining = ((_DLiveXEvents_v82IntruderEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82IntruderEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82IntruderEventHandler remaining = ((_DLiveXEvents_v82IntruderEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82IntruderEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -674,24 +674,24 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82ObjectLostEventHandler handler;
                 handler = this.v82ObjectLostEvent;
-                _DLiveXEvents_v82ObjectLostEventHandler tmp0;
+                _DLiveXEvents_v82ObjectLostEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ObjectLostEventHandler combined = ((_DLiveXEvents_v82ObjectLostEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ObjectLostEvent, combined, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ObjectLostEventHandler combined = ((_DLiveXEvents_v82ObjectLostEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ObjectLostEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82ObjectLostEventHandler handler;
                 handler = this.v82ObjectLostEvent;
-                _DLiveXEvents_v82ObjectLostEventHandler tmp0;
+                _DLiveXEvents_v82ObjectLostEventHandler snapshot;
                 do {
-                    tmp0 = handler;
-                    _DLiveXEvents_v82ObjectLostEventHandler remaining = ((_DLiveXEvents_v82ObjectLostEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ObjectLostEvent, remaining, tmp0);
+                    snapshot = handler;
+                    _DLiveXEvents_v82ObjectLostEventHandler remaining = ((_DLiveXEvents_v82ObjectLostEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82ObjectLostEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
         
@@ -702,28 +702,28 @@ namespace AxLIVEXLib {
             add {
                 _DLiveXEvents_v82SuspiciousEventHandler handler;
                 handler = this.v82SuspiciousEvent;
-                _DLiveXEvents_v82SuspiciousEventHandler tmp0;
+                _DLiveXEvents_v82SuspiciousEventHandler snapshot;
                 do {
-                    tmp0 = handler;
+                    snapshot = handler;
                     // Each retry builds the list again from the latest snapshot, so handlers added
                     // concurrently by other threads are kept.
-                    _DLiveXEvents_v82SuspiciousEventHandler combined = ((_DLiveXEvents_v82SuspiciousEventHandler)(System.Delegate.Combine(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SuspiciousEvent, combined, tmp0);
+                    _DLiveXEvents_v82SuspiciousEventHandler combined = ((_DLiveXEvents_v82SuspiciousEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SuspiciousEvent, combined, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
             remove {
                 _DLiveXEvents_v82SuspiciousEventHandler handler;
                 handler = this.v82SuspiciousEvent;
-                _DLiveXEvents_v82SuspiciousEventHandler tmp0;
+                _DLiveXEvents_v82SuspiciousEventHandler snapshot;
                 do {
-                    tmp0 = handler;
+                    snapshot = handler;
                     // Removing from an empty list gives null back, and the exchange stores null
                     // again, so the field stays empty.
-                    _DLiveXEvents_v82SuspiciousEventHandler remaining = ((_DLiveXEvents_v82SuspiciousEventHandler)(System.Delegate.Remove(tmp0, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SuspiciousEvent, remaining, tmp0);
+                    _DLiveXEvents_v82SuspiciousEventHandler remaining = ((_DLiveXEvents_v82SuspiciousEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.v82SuspiciousEvent, remaining, snapshot);
                 }
-                while ((object)handler != (object)tmp0);
+                while ((object)handler != (object)snapshot);
             }
         }
     }
