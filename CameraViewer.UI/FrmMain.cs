@@ -70,11 +70,6 @@ namespace CameraViewer.UI
                     }
                 }
             }
-            else
-            {
-                _rangeStart = long.MinValue;
-                _rangeEnd = long.MaxValue;
-            }
 
             FormClosed += delegate { _formClosed = true; };
         }

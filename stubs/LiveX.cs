@@ -43,11 +43,7 @@ namespace LIVEXLib
 
         public bool PipEnabled { get; private set; }
 
-        public short ReceiveImageSize { get; private set; }
-
         public Size ReceiveResolution { get; private set; }
-
-        public int GuiMode { get; private set; }
 
         public bool AutoScreenSize { get; private set; }
 
@@ -83,7 +79,6 @@ namespace LIVEXLib
 
         public bool SetReceiveImageSize(short iSetSize)
         {
-            ReceiveImageSize = iSetSize;
             return true;
         }
 
@@ -95,7 +90,6 @@ namespace LIVEXLib
 
         public bool SetGUIMode(int iMode, int iReserve1, int iReserve2)
         {
-            GuiMode = iMode;
             return true;
         }
 
